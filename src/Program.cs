@@ -1,3 +1,4 @@
+global using CommonService2 = ClientLib.CommonService2;
 using System;
 using System.Windows.Forms;
 
