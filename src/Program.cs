@@ -1,16 +1,21 @@
 global using CommonService2 = ClientLib.CommonService2;
 using System;
+using System.Configuration;
 using System.Windows.Forms;
 
 namespace ELVEVAN
 {
     static class Program
     {
+        /// <summary>
+        /// 시작: 절차 서버의 데이터베이스 위치를 설정에서 정하고 메인 화면을 띄운다.
+        /// </summary>
         [STAThread]
         static void Main()
         {
             Application.EnableVisualStyles();
-            Application.Run(new Form { Text = "hi" });
+            Server.ProcedureServer.DatabasePath = ConfigurationManager.AppSettings["DatabasePath"];
+            Application.Run(new MainForm());
         }
     }
 }
