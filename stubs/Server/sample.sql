@@ -205,3 +205,11 @@ INSERT INTO SHOP_MESSAGE (COMP_CD, MSG_TEXT, SEND_USR_ID, SEND_DT, READ_YN) VALU
  ('01', '코팅기 2호 점검 중 - 1호기 사용', 'admin', datetime('now','localtime','-1 days'), 'Y');
 
 DROP TABLE S_ORD; DROP TABLE S_ORD2; DROP TABLE S_LN;
+
+-- 외상매출금 현황: 생산본부 담당 거래처 (작년 말 잔액, 이번 달 수금만)
+INSERT INTO CUSTOMER (COMP_CD, CUST_CD, CUST_NM, BILL_NM, OWNER_NM, CUST_KIND, DEL_YN, BIZ_NO, TEL_NO, OWNER_TEL_NO, MGR_TEL_NO,
+                      FAX_NO, MST_DEPT_CD, AREA_CD, REG_ID) VALUES
+ ('01','C012','새봄포장','새봄포장(주)','문새봄','02','N','112-81-12120','032-312-1012','010-3120-1012','','032-312-1019','20','03','admin');
+INSERT INTO CUST_BALANCE (COMP_CD, CUST_CD, YY, JAN_MY) VALUES ('01','C012',CAST(strftime('%Y','now','localtime') - 1 AS TEXT),80000);
+INSERT INTO COLLECTION (COMP_CD, COL_NO, COL_DATE, CUST_CD, COL_MY, COL_RMK, REG_ID)
+VALUES ('01','COLC012',min(date('now','localtime'), date('now','localtime','start of month','+2 days')),'C012',30000,'현금','admin');

@@ -1,0 +1,9 @@
+-- Stands in for the program's procedure server: 일별 외상매출금 현황의 영업담당자 (값은 EMP_NO)와 부서 (본부: 값은 MST_DEPT_CD).
+SELECT USR_ID, EMP_NO, USR_NM
+  FROM USERS
+ WHERE COMP_CD = @COMP_CD AND SALES_YN = 'Y' AND USE_YN = 'Y'
+ ORDER BY USR_NM;
+SELECT MST_DEPT_CD, DEPT_CD, DEPT_NM
+  FROM DEPT
+ WHERE COMP_CD = @COMP_CD AND DEPT_CD = MST_DEPT_CD
+ ORDER BY DEPT_CD;
