@@ -1,0 +1,12 @@
+-- Stands in for the program's procedure server: 메일/팩스 일괄 발송 대상 거래처 (거래처 선택에 메일, 팩스, 선택 표시 SEL_YN 'N'을 더한다).
+-- CUST_KIND '' = 전체, DEL_YN 'N' = 거래중만, CUST_NAME_GBN 0 약식상호 1 계산서명 2 대표자명, ORDER_BY 0 상호순 1 코드순.
+SELECT CUST_CD, CUST_NM, OWNER_NM, TEL_NO, OWNER_TEL_NO, MGR_TEL_NO, EMAIL, MGR_EMAIL, FAX_NO, 'N' AS SEL_YN
+  FROM (SELECT CUST_CD, CASE IFNULL(@CUST_NAME_GBN, 0) WHEN 1 THEN IFNULL(NULLIF(BILL_NM, ''), CUST_NM) WHEN 2 THEN IFNULL(OWNER_NM, '')
+                        ELSE CUST_NM END AS CUST_NM,
+               IFNULL(OWNER_NM, '') AS OWNER_NM, IFNULL(TEL_NO, '') AS TEL_NO, IFNULL(OWNER_TEL_NO, '') AS OWNER_TEL_NO,
+               IFNULL(MGR_TEL_NO, '') AS MGR_TEL_NO, IFNULL(EMAIL, '') AS EMAIL, IFNULL(MGR_EMAIL, '') AS MGR_EMAIL,
+               IFNULL(FAX_NO, '') AS FAX_NO
+          FROM CUSTOMER
+         WHERE COMP_CD = @COMP_CD AND (IFNULL(@CUST_KIND, '') = '' OR CUST_KIND = @CUST_KIND) AND (@DEL_YN = 'Y' OR DEL_YN = 'N'))
+ WHERE CUST_NM LIKE '%' || IFNULL(@SEARCH, '') || '%' OR CUST_CD LIKE IFNULL(@SEARCH, '') || '%'
+ ORDER BY CASE WHEN @ORDER_BY = 1 THEN CUST_CD END, CUST_NM, CUST_CD;
