@@ -213,3 +213,22 @@ INSERT INTO CUSTOMER (COMP_CD, CUST_CD, CUST_NM, BILL_NM, OWNER_NM, CUST_KIND, D
 INSERT INTO CUST_BALANCE (COMP_CD, CUST_CD, YY, JAN_MY) VALUES ('01','C012',CAST(strftime('%Y','now','localtime') - 1 AS TEXT),80000);
 INSERT INTO COLLECTION (COMP_CD, COL_NO, COL_DATE, CUST_CD, COL_MY, COL_RMK, REG_ID)
 VALUES ('01','COLC012',min(date('now','localtime'), date('now','localtime','start of month','+2 days')),'C012',30000,'현금','admin');
+
+-- 오늘 일자의 견적과 원가 (견적관리·원가관리는 오늘을 조회 기간으로 열린다; 순번은 오늘의 다음 번호)
+CREATE TEMP TABLE S_Q AS
+SELECT date('now','localtime') AS D,
+       strftime('%Y%m%d','now','localtime') || printf('%04d', (SELECT COUNT(*) + 1 FROM INITIAL_M WHERE ORDER_DATE = date('now','localtime'))) AS INO,
+       (SELECT COUNT(*) + 1 FROM INITIAL_M WHERE ORDER_DATE = date('now','localtime')) AS ISEQ,
+       strftime('%Y%m%d','now','localtime') || printf('%04d', (SELECT COUNT(*) + 1 FROM COST_M WHERE ORDER_DATE = date('now','localtime'))) AS CNO,
+       (SELECT COUNT(*) + 1 FROM COST_M WHERE ORDER_DATE = date('now','localtime')) AS CSEQ;
+INSERT INTO INITIAL_M (COMP_CD, INITIAL_NO, ORDER_DATE, ORDER_SEQ, CUST_CD, FILE_NM, REMARK, REG_ID)
+SELECT '01', INO, D, ISEQ, 'C003', '한결 문고 표지', '견적 유효기간 30일', 'admin' FROM S_Q;
+INSERT INTO INITIAL_D (COMP_CD, INITIAL_NO, LN_SEQ, ROUT_CD, ITEM_CD, ORDER_NORM, ORDER_UNIT_CD, ORDER_QTY, CURR_UNIT_MY, CURR_MY, VAT_MY, ORDER_MY, LN_RMK)
+SELECT '01', INO, '01', '02', 'I0201', '46전지 8절', '01', 1200, 60, 72000, 7200, 79200, '' FROM S_Q
+UNION ALL SELECT '01', INO, '02', '07', 'I0701', 'B5', '03', 300, 1800, 540000, 54000, 594000, '표지 별도' FROM S_Q;
+INSERT INTO COST_M (COMP_CD, COST_NO, ORDER_DATE, ORDER_SEQ, CUST_CD, FILE_NM, COST_UNIT_MY, COST_MY, REG_ID)
+SELECT '01', CNO, D, CSEQ, 'C004', '미래 쇼핑백', 130, 156000, 'admin' FROM S_Q;
+INSERT INTO COST_D (COMP_CD, COST_NO, LN_SEQ, ROUT_CD, ITEM_CD, ORDER_NORM, ORDER_UNIT_CD, ORDER_QTY, CURR_UNIT_MY, CURR_MY, VAT_MY, ORDER_MY, LN_RMK)
+SELECT '01', CNO, '01', '06', 'I0601', '46전지 8절', '05', 1200, 100, 120000, 12000, 132000, '' FROM S_Q
+UNION ALL SELECT '01', CNO, '02', '08', 'I0801', '', '05', 1, 15000, 15000, 1500, 16500, '퀵' FROM S_Q;
+DROP TABLE S_Q;

@@ -1,0 +1,14 @@
+-- Stands in for the program's procedure server: 견적서로 복사 (원가 COST_NO → 오늘 일자의 새 견적). 없는 원가면 RESULT_STR로 거절한다.
+SELECT '복사할 원가 자료가 없습니다.' AS RESULT_STR
+ WHERE NOT EXISTS (SELECT 1 FROM COST_M WHERE COMP_CD = @COMP_CD AND COST_NO = @COST_NO);
+CREATE TEMP TABLE N AS
+SELECT S, strftime('%Y%m%d', 'now', 'localtime') || printf('%04d', S) AS NO, date('now', 'localtime') AS D
+  FROM (SELECT MAX(IFNULL((SELECT MAX(ORDER_SEQ) FROM INITIAL_M WHERE COMP_CD = @COMP_CD AND ORDER_DATE = date('now', 'localtime')), 0),
+                   IFNULL((SELECT MAX(CAST(substr(INITIAL_NO, 9) AS INTEGER)) FROM INITIAL_M
+                            WHERE COMP_CD = @COMP_CD AND substr(INITIAL_NO, 1, 8) = strftime('%Y%m%d', 'now', 'localtime')), 0)) + 1 AS S);
+INSERT INTO INITIAL_M (COMP_CD, INITIAL_NO, ORDER_DATE, ORDER_SEQ, CUST_CD, FILE_NM, REMARK, REG_ID)
+SELECT m.COMP_CD, N.NO, N.D, N.S, m.CUST_CD, m.FILE_NM, '', @REG_ID
+  FROM COST_M m, N WHERE m.COMP_CD = @COMP_CD AND m.COST_NO = @COST_NO;
+INSERT INTO INITIAL_D (COMP_CD, INITIAL_NO, LN_SEQ, ROUT_CD, ITEM_CD, ORDER_NORM, ORDER_UNIT_CD, ORDER_QTY, CURR_UNIT_MY, CURR_MY, VAT_MY, ORDER_MY, LN_RMK)
+SELECT d.COMP_CD, N.NO, d.LN_SEQ, d.ROUT_CD, d.ITEM_CD, d.ORDER_NORM, d.ORDER_UNIT_CD, d.ORDER_QTY, d.CURR_UNIT_MY, d.CURR_MY, d.VAT_MY, d.ORDER_MY, d.LN_RMK
+  FROM COST_D d, N WHERE d.COMP_CD = @COMP_CD AND d.COST_NO = @COST_NO;

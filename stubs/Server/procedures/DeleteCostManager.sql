@@ -1,0 +1,5 @@
+-- Stands in for the program's procedure server: 원가 삭제 (머리와 줄). 없는 원가이면 RESULT_STR로 거절한다.
+SELECT '삭제할 원가 자료가 없습니다.' AS RESULT_STR
+ WHERE NOT EXISTS (SELECT 1 FROM COST_M WHERE COMP_CD = @COMP_CD AND COST_NO = @ORDER_NO);
+DELETE FROM COST_D WHERE COMP_CD = @COMP_CD AND COST_NO = @ORDER_NO;
+DELETE FROM COST_M WHERE COMP_CD = @COMP_CD AND COST_NO = @ORDER_NO;
