@@ -1,0 +1,6 @@
+-- Stands in for the program's procedure server: 작업지시 삭제. 계산서가 발행된 줄이 있으면 RESULT_STR로 거절한다.
+SELECT '계산서번호 ' || (SELECT MIN(BILL_NO) FROM ORDER_D WHERE COMP_CD = @COMP_CD AND ORDER_NO = @ORDER_NO AND IFNULL(BILL_NO, '') <> '')
+       || ' 로 계산서 발행된 자료입니다. 삭제할 수 없습니다.' AS RESULT_STR
+ WHERE EXISTS (SELECT 1 FROM ORDER_D WHERE COMP_CD = @COMP_CD AND ORDER_NO = @ORDER_NO AND IFNULL(BILL_NO, '') <> '');
+DELETE FROM ORDER_D WHERE COMP_CD = @COMP_CD AND ORDER_NO = @ORDER_NO;
+DELETE FROM ORDER_M WHERE COMP_CD = @COMP_CD AND ORDER_NO = @ORDER_NO;
