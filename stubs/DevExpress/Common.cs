@@ -98,5 +98,18 @@ namespace DevExpress.XtraEditors.Repository
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
         public object ValueGrayed { get; set; }
+        public bool AllowGrayed { get; set; }
+        public DevExpress.XtraEditors.Controls.StyleIndeterminate NullStyle { get; set; }
+        public object DisplayValueChecked { get; set; }
+        public object DisplayValueUnchecked { get; set; }
+        public int ImageIndexChecked { get; set; } = -1;
+        public int ImageIndexGrayed { get; set; } = -1;
+        public Image PictureChecked { get; set; }
+        public Image PictureGrayed { get; set; }
+        public Image PictureUnchecked { get; set; }
+        public string Caption { get; set; } = "";
+        public HorzAlignment GlyphAlignment { get; set; }
+        public bool AutoWidth { get; set; }
+        public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
     }
 }
