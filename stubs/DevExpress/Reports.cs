@@ -105,10 +105,7 @@ namespace DevExpress.XtraReports.UI
 
         static string Text(object value)
         {
-            if (value == null || value == DBNull.Value) return "";
-            TypeCode code = Convert.GetTypeCode(value);
-            if (code >= TypeCode.SByte && code <= TypeCode.Decimal) return Convert.ToDecimal(value).ToString("#,##0");
-            return Convert.ToString(value);
+            return IsNumber(value) ? Convert.ToDecimal(value).ToString("#,##0") : Convert.ToString(value);
         }
 
         static bool IsNumber(object value)
@@ -171,7 +168,7 @@ namespace DevExpress.XtraReports.UI
                         object value = s.Rows[i][j];
                         g.DrawRectangle(pen, r.X, r.Y, r.Width, r.Height);
                         r.Inflate(-3, 0);
-                        g.DrawString(Text(value), cell, Brushes.Black, r, value != null && IsNumber(value) ? far : near);
+                        g.DrawString(Text(value), cell, Brushes.Black, r, IsNumber(value) ? far : near);
                         x += columns[j].Width * scale;
                     }
                     y += RowH;
