@@ -181,6 +181,10 @@ namespace DevExpress.XtraEditors
             if (Numeric && value != null && decimal.TryParse(Convert.ToString(value, CultureInfo.CurrentCulture),
                     NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.CurrentCulture, out d))
                 return d.ToString(Properties.Mask.EditMask, CultureInfo.CurrentCulture);
+            // without a mask a number (not a text) is shown with DisplayFormat, e.g. "{0:#,##0}"
+            string f = Properties.DisplayFormat.FormatString;
+            if (!Numeric && value is IConvertible && !(value is string) && !string.IsNullOrEmpty(f))
+                try { return string.Format(CultureInfo.CurrentCulture, f.Contains("{") ? f : "{0:" + f + "}", value); } catch (FormatException) { }
             return Convert.ToString(value, CultureInfo.CurrentCulture);
         }
 
