@@ -17,6 +17,13 @@ namespace ELVEVAN
         // 메뉴의 목록 화면 (제목, 화면)
         static readonly object[][] Screens =
         {
+            new object[] { "거래처별 매출/수금 집계표", typeof(CustAccountList) },
+            new object[] { "작업지시", typeof(OrderManager) },
+            new object[] { "작업지시(현장용)", typeof(WorkManager) },
+            new object[] { "일별 외상매출금 현황", typeof(CreditDaySalesList) },
+            new object[] { "청구서 발행", typeof(BillManager) },
+            new object[] { "견적관리", typeof(InitialManager) },
+            new object[] { "원가관리", typeof(CostManager) },
         };
 
         public MenuStrip menuStrip_Main = new MenuStrip();
