@@ -67,6 +67,13 @@ namespace Tests
             }
             throw new ArgumentException(name);
         }
+
+        /// <summary>A key typed into an editor (its inner box raises the editor's KeyPress).</summary>
+        public static void Press(this Control edit, char key)
+        {
+            typeof(Control).GetMethod("OnKeyPress", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)
+                .Invoke(edit.Controls[0], new object[] { new KeyPressEventArgs(key) });
+        }
     }
 
     /// <summary>Answers the modal dialogs that the next call opens, from a WinForms timer, in turn.</summary>
@@ -83,10 +90,33 @@ namespace Tests
                 Form form = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && f != last);
                 if (form == null) return;
                 last = form;
-                handlers[next++](form);
+                Action<Form> handler = handlers[next++];
+                // Run after this tick, so that a dialog the handler opens doesn't block the timer.
+                form.BeginInvoke((Action)(() => handler(form)));
                 if (next == handlers.Length) timer.Dispose();
             };
             timer.Start();
+        }
+
+        /// <summary>A handler that answers a save dialog with the file name.</summary>
+        public static Action<Form> SaveAs(string path)
+        {
+            return form =>
+            {
+                // Mono's file dialog: the plain combo box is the file name; then its Save button.
+                Control[] controls = All(form).ToArray();
+                controls.OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
+                controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            };
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> All(Control parent)
+        {
+            foreach (Control child in parent.Controls)
+            {
+                yield return child;
+                foreach (Control inner in All(child)) yield return inner;
+            }
         }
 
         /// <summary>A handler that closes the dialog with the given result (a message box's answer).</summary>
