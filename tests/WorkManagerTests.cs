@@ -21,7 +21,7 @@ namespace Tests
     {
         const string None = "미래 전단지", Ing = "한결 신간 표지", Received = "세광 리플렛", TwoLines = "봄 카탈로그 표지", Billed = "겨울 브로슈어";
         readonly List<string> said = new List<string>();
-        string today = DateTime.Today.ToString("yyyy-MM-dd");
+        readonly string today = DateTime.Today.ToString("yyyy-MM-dd");
 
         static WorkManager OpenList(TestApp app)
         {
@@ -116,7 +116,6 @@ namespace Tests
                 list.Get<TextEdit>("textEdit_CUST_NM").Press('\r');
                 Assert.Equal("C003", list.Get<LabelControl>("labelControl_CUST_CD").Text);
                 Assert.Equal(new[] { Ing, Ing, "한결 시집 표지", "한결 시집 표지", "한결 문고 표지" }, Rows(list).Rows.Cast<DataRow>().Select(r => (string)r["FILE_NM"]));
-                Shot("/tmp/work-list.png");
             }
         }
 
@@ -136,7 +135,6 @@ namespace Tests
                     Assert.True(p.Get<CheckBox>("checkEdit_IN_FIN_YN").Checked);
                     Assert.False(p.Get<SimpleButton>("simpleButton_INPUT_OK").Enabled);
                     Assert.True(p.Get<PanelControl>("panelControl_WORK").Enabled && p.Get<PanelControl>("panelControl_OUT").Enabled);
-                    Shot("/tmp/work-popup.png");
                     Click(p, "simpleButton_CLOSE");
                 });
                 Application.DoEvents();
@@ -416,12 +414,6 @@ namespace Tests
                 Assert.Equal("Y", Lines(app, TwoLines).Rows[0]["FIN_YN"]);
                 Assert.Equal("Y", Head(app, TwoLines)["OUT_YN"]);
             }
-        }
-
-        static void Shot(string path)
-        {
-            Application.DoEvents();
-            System.Diagnostics.Process.Start("import", "-window root " + path).WaitForExit();
         }
     }
 }
