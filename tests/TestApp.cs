@@ -7,6 +7,9 @@ using ELVEVAN;
 using Mono.Data.Sqlite;
 using PublicLib;
 
+// One WinForms program and one database setting per process: the test classes run one after another.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace Tests
 {
     /// <summary>A test's program: a fresh database in a temporary folder and the main window, as the start makes them.</summary>
