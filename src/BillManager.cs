@@ -823,6 +823,10 @@ namespace ELVEVAN
                             // Searching again reloads the sent flags shown in the grid.
                             searchProc();
                         }
+                        else
+                        {
+                            XtraMessageBox.Show(resultClass.ResultStr);
+                        }
                     }
                     else //팩스로 발송
                     {
@@ -880,6 +884,10 @@ namespace ELVEVAN
 
                             this.Cursor = Cursors.Arrow;
                             searchProc();
+                        }
+                        else
+                        {
+                            XtraMessageBox.Show(resultClass.ResultStr);
                         }
                     }
                 }
