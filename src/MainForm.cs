@@ -45,6 +45,8 @@ namespace ELVEVAN
 
             Text = ConstClass._COMP_NM;
             IsMdiContainer = true;
+            // 창 관리자가 없어 최대화되지 않을 때의 크기
+            Size = new System.Drawing.Size(1400, 900);
             WindowState = FormWindowState.Maximized;
 
             var menu = new ToolStripMenuItem("화면");

@@ -1,38 +1,15 @@
 using System.Data;
-using DevExpress.XtraReports.UI;
-using PublicLib;
 
 namespace ELVEVAN
 {
-    /// <summary>원가내역서 (한 건의 문서: header 는 머리 행, lines 는 내역)</summary>
-    public class CostInputReport : XtraReport
+    /// <summary>원가내역서 (한 건의 문서): 견적서와 같고, 머리에 납품단가와 납품금액이 더해진다</summary>
+    public class CostInputReport : InitialInputReport
     {
-        public void SetData(string title, DataRow header, DataTable lines)
-        {
-            DataSource = lines;
-            AddColumn("LN_SEQ", "순번", 30);
-            AddColumn("ITEM_NM", "작업명", 100);
-            AddColumn("ORDER_NORM", "규격", 70);
-            AddColumn("ORDER_UNIT_NM", "단위", 35);
-            AddColumn("ORDER_QTY", "수량", 45);
-            AddColumn("CURR_UNIT_MY", "단가", 55);
-            AddColumn("CURR_MY", "공급가", 65);
-            AddColumn("VAT_MY", "부가세", 55);
-            AddColumn("ORDER_MY", "합계금액", 65);
-            AddColumn("LN_RMK", "비  고", 80);
+        protected override string Kind { get { return "원가"; } }
 
-            string[] head =
-            {
-                "원가번호 : " + Value(header, "ORDER_NO") + "      일자 : " + Value(header, "ORDER_DATE") + "      순번 : " + Value(header, "ORDER_SEQ"),
-                "거래처 : " + Value(header, "CUST_NM") + " 귀하      전화 : " + Value(header, "TEL_NO"),
-                "파일이름 : " + Value(header, "FILE_NM"),
-                "원가단가 : " + Value(header, "COST_UNIT_MY") + "      원가금액 : " + Value(header, "COST_MY"),
-                "공급자 : " + ConstClass._COMP_NM
-            };
-            AddSection(title, head, Cells(lines),
-                "공급가 : " + Sum(lines, "CURR_MY") + "    부가세 : " + Sum(lines, "VAT_MY") + "    합계금액 : " + Sum(lines, "ORDER_MY"),
-                "비고 : " + Value(header, "REMARK"));
-            ShowPreviewDialog();
+        protected override string[] ExtraHead(DataRow header)
+        {
+            return new[] { "납품단가 : " + Value(header, "COST_UNIT_MY") + "      납품금액 : " + Value(header, "COST_MY") };
         }
     }
 }
