@@ -110,6 +110,15 @@ namespace Tests
                     Assert.NotEqual(Color.FromArgb(206, 254, 188).ToArgb(), back(billed - 1).ToArgb());
                 }
 
+                // 기간: 하루
+                DateTime day = DateTime.Parse(Head(app, Received, "ORDER_DATE"));
+                list.Get<DateEdit>("dateEdit_SDATE").DateTime = list.Get<DateEdit>("dateEdit_FDATE").DateTime = day;
+                app.Command("조회");
+                Assert.Contains(Received, Rows(list).Rows.Cast<DataRow>().Select(r => (string)r["FILE_NM"]));
+                Assert.All(Rows(list).Rows.Cast<DataRow>(), r => Assert.Equal(day.ToString("yyyy-MM-dd"), r["ORDER_DATE"]));
+
+                list.Get<DateEdit>("dateEdit_SDATE").DateTime = new DateTime(2000, 1, 1);
+                list.Get<DateEdit>("dateEdit_FDATE").DateTime = DateTime.Today;
                 list.Get<TextEdit>("textEdit_CUST_NM").Text = "한결";
                 list.Get<ComboBoxEdit>("comboBoxEdit_ORDER_BY").EditValue = "등록시간";
                 Modal.Answer(f => f.Get<SimpleButton>("simpleButton_OK").PerformClick());
