@@ -5,7 +5,6 @@ using System.Data;
 using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using Mono.Data.Sqlite;
 
 namespace Server
@@ -23,7 +22,7 @@ namespace Server
         /// </summary>
         public static DataSet Run(string name, SqlParameter[] parameters, DataTable[] tables)
         {
-            string sql = ReadSql("procedures." + name);
+            string sql = ReadSql(name);
             if (!File.Exists(DatabasePath)) Create();
             DataSet result = new DataSet();
             using (SqliteConnection con = Open())
@@ -85,11 +84,10 @@ namespace Server
 
         private static string ReadSql(string name)
         {
-            // The build may name a file in procedures/ "Server.procedures/<Name>.sql" or "Server.procedures.<Name>.sql".
-            Assembly asm = typeof(ProcedureServer).Assembly;
-            string res = asm.GetManifestResourceNames().FirstOrDefault(n => n.Replace('/', '.').Replace('\\', '.') == "Server." + name + ".sql");
-            if (res == null) throw new Exception("프로시저가 없습니다: " + name);
-            using (Stream s = asm.GetManifestResourceStream(res))
+            // Each .sql file is embedded as "Server.<Name>.sql".
+            Stream s = typeof(ProcedureServer).Assembly.GetManifestResourceStream("Server." + name + ".sql");
+            if (s == null) throw new Exception("프로시저가 없습니다: " + name);
+            using (s)
             {
                 using (StreamReader r = new StreamReader(s)) return r.ReadToEnd();
             }
