@@ -13,6 +13,7 @@ using DevExpress.XtraEditors;
 using ELVEVAN;
 using PublicLib;
 using Xunit;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -66,25 +67,12 @@ namespace Tests
             public void Dispose() { listener.Stop(); }
         }
 
-        /// <summary>Clicks a form's button (by name or caption) after the handler returns, as a user would.</summary>
-        static void Click(Form f, string button)
-        {
-            Button b = Modal.All(f).OfType<Button>().First(x => x.Name == button || x.Text == button);
-            f.BeginInvoke((Action)(() => { if (b is SimpleButton) ((SimpleButton)b).PerformClick(); else b.PerformClick(); }));
-        }
-
         /// <summary>Runs act on the form's thread once ready (the form's Shown has run).</summary>
         static void When(Func<bool> ready, Action act)
         {
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += delegate { if (ready()) { timer.Dispose(); act(); } };
             timer.Start();
-        }
-
-        /// <summary>Answers a message box and keeps its text.</summary>
-        static Action<Form> Reply(List<string> texts, DialogResult result)
-        {
-            return f => { texts.Add(f.Get<string>("msgbox_text")); f.DialogResult = result; };
         }
 
         /// <summary>The bill picker: only the given customers ticked, then 확인.</summary>
@@ -95,7 +83,7 @@ namespace Tests
                 f.Get<SimpleButton>("simpleButton_SelectNon").PerformClick();
                 foreach (DataRow row in f.Get<DataTable>("m_Data").Rows)
                     if (custs.Contains((string)row["CUST_CD"])) row["SEL_FIELD"] = "Y";
-                Click(f, "simpleButton_OK");
+                ClickLater(f, "simpleButton_OK");
             };
         }
 
@@ -105,7 +93,7 @@ namespace Tests
             return f =>
             {
                 Modal.All(f).OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
-                Click(f, "Open");
+                ClickLater(f, "Open");
             };
         }
 
@@ -126,7 +114,7 @@ namespace Tests
                 {
                     last = top;
                     boxes--;
-                    Reply(texts, answers[box++])(top);
+                    Box(answers[box++], texts.Add)(top);
                 }
                 else if (boxes <= 0 && step < steps.Length && top.GetType().Name == steps[step].form)
                 {
@@ -154,14 +142,9 @@ namespace Tests
             return bills;
         }
 
-        static DataTable Grid(BillManager bills)
-        {
-            return (DataTable)bills.Get<DevExpress.XtraGrid.GridControl>("gridControl_Main").DataSource;
-        }
-
         static DataRow Row(BillManager bills, string cust, string date)
         {
-            return Grid(bills).Select("CUST_CD = '" + cust + "' AND ORDER_DATE = '" + date + "'").Single();
+            return Rows(bills).Select("CUST_CD = '" + cust + "' AND ORDER_DATE = '" + date + "'").Single();
         }
 
         /// <summary>The fax stand-in's outbox (App.config "FaxOutbox", under the current folder).</summary>
@@ -180,7 +163,7 @@ namespace Tests
             using (var app = new TestApp())
             {
                 BillManager bills = Search(app, LastMonth, ThisMonth.AddDays(-1));
-                DataTable grid = Grid(bills);
+                DataTable grid = Rows(bills);
                 decimal jan = 0, total = 0;
                 foreach (DataRow row in grid.Rows)
                 {
@@ -196,15 +179,15 @@ namespace Tests
                 bills.Get<SimpleButton>("simpleButton_PREV_DATE").PerformClick();
                 Assert.Equal(LastMonth.AddMonths(-1), bills.Get<DateEdit>("dateEdit_SDATE").DateTime);
                 Assert.Equal(LastMonth.AddDays(-1), bills.Get<DateEdit>("dateEdit_FDATE").DateTime);
-                Assert.Equal(LastMonth.AddMonths(-1).ToString("yyyy-MM"), Grid(bills).Rows.Cast<DataRow>().First(r => (string)r["TAG_STR"] == "S")["YYMM"]);
+                Assert.Equal(LastMonth.AddMonths(-1).ToString("yyyy-MM"), Rows(bills).Rows.Cast<DataRow>().First(r => (string)r["TAG_STR"] == "S")["YYMM"]);
                 bills.Get<SimpleButton>("simpleButton_NEXT_DATE").PerformClick();
                 Assert.Equal(LastMonth, bills.Get<DateEdit>("dateEdit_SDATE").DateTime);
 
                 bills.Get<TextEdit>("textEdit_CUST_NM").Text = "대한";
-                Modal.Answer(f => Click(f, "simpleButton_OK"));
+                Modal.Answer(f => ClickLater(f, "simpleButton_OK"));
                 bills.Get<SimpleButton>("simpleButton_Cust_Search").PerformClick();
                 Assert.Equal("C001", bills.Get<LabelControl>("labelControl_CUST_CD").Text);
-                Assert.All(Grid(bills).Rows.Cast<DataRow>(), r => Assert.Equal("C001", r["CUST_CD"]));
+                Assert.All(Rows(bills).Rows.Cast<DataRow>(), r => Assert.Equal("C001", r["CUST_CD"]));
             }
         }
 
@@ -214,7 +197,7 @@ namespace Tests
             using (var app = new TestApp())
             {
                 BillManager bills = Search(app, LastMonth.AddMonths(-1), ThisMonth.AddDays(-1), true);
-                DataRow[] c001 = Grid(bills).Select("CUST_CD = 'C001'");
+                DataRow[] c001 = Rows(bills).Select("CUST_CD = 'C001'");
                 DataRow[] months = c001.Where(r => (string)r["TAG_STR"] == "M").ToArray();
                 Assert.Equal(2, months.Length);
                 Assert.Equal(c001.Where(r => (string)r["TAG_STR"] == "S" && (string)r["YYMM"] == LastMonth.ToString("yyyy-MM")).Sum(r => Convert.ToDecimal(r["ORDER_MY"])),
@@ -231,9 +214,9 @@ namespace Tests
                 var texts = new List<string>();
                 CommonPreview preview = null;
                 Modal.Answer(Tick("C001", "C003"),
-                    f => { preview = (CommonPreview)f; Click(f, "인쇄"); },
-                    Reply(texts, DialogResult.OK),
-                    f => Click(f, "닫기"));
+                    f => { preview = (CommonPreview)f; ClickLater(f, "인쇄"); },
+                    Box(DialogResult.OK, texts.Add),
+                    f => ClickLater(f, "닫기"));
                 app.Command("인쇄");
                 DataTable data = (DataTable)preview.Report.DataSource;
                 Assert.Equal(new[] { "C001", "C003" }, data.Rows.Cast<DataRow>().Select(r => (string)r["CUST_CD"]).Distinct());
@@ -241,7 +224,7 @@ namespace Tests
                 Assert.Equal(2, preview.Report.PageCount);
                 Assert.StartsWith("인쇄할 수 없습니다", texts.Single());   // Xvfb has no printer
 
-                Modal.Answer(Tick(), Reply(texts, DialogResult.OK));
+                Modal.Answer(Tick(), Box(DialogResult.OK, texts.Add));
                 app.Command("인쇄");
                 Assert.Equal("선택된 거래처가 없습니다.", texts.Last());
             }
@@ -258,8 +241,8 @@ namespace Tests
                 BillManager bills = Search(app, LastMonth, ThisMonth.AddDays(-1));
                 Assert.Equal("N", Row(bills, "C003", "★")["SEND_MAIL_YN"]);
                 var texts = new List<string>();
-                Modal.Answer(Tick("C001", "C002", "C003"), f => Click(f, "메일 전송"),
-                    Reply(texts, DialogResult.Yes), Reply(texts, DialogResult.OK));
+                Modal.Answer(Tick("C001", "C002", "C003"), f => ClickLater(f, "메일 전송"),
+                    Box(DialogResult.Yes, texts.Add), Box(DialogResult.OK, texts.Add));
                 app.Command("인쇄");
 
                 Assert.StartsWith("메일이 누락된 업체정보가 1 건", texts[0]);
@@ -285,8 +268,8 @@ namespace Tests
                 Assert.Equal("10,000 P", bills.Get<LabelControl>("labelControl_Point").Text);
                 bills.Get<LabelControl>("labelControl_Point").Text = "";
                 var texts = new List<string>();
-                Modal.Answer(Tick("C001", "C003", "C005"), f => Click(f, "팩스 전송"),
-                    Reply(texts, DialogResult.Yes), Reply(texts, DialogResult.OK));
+                Modal.Answer(Tick("C001", "C003", "C005"), f => ClickLater(f, "팩스 전송"),
+                    Box(DialogResult.Yes, texts.Add), Box(DialogResult.OK, texts.Add));
                 app.Command("인쇄");
 
                 Assert.StartsWith("팩스번호가 누락된 업체정보가 1 건", texts[0]);
@@ -313,7 +296,7 @@ namespace Tests
                 ConstClass._USER_INFO["FAX_NO"] = "";
                 BillManager bills = Search(app, LastMonth, ThisMonth.AddDays(-1));
                 var texts = new List<string>();
-                Modal.Answer(Tick("C001"), f => Click(f, "팩스 전송"), Reply(texts, DialogResult.OK));
+                Modal.Answer(Tick("C001"), f => ClickLater(f, "팩스 전송"), Box(DialogResult.OK, texts.Add));
                 app.Command("인쇄");
                 Assert.Equal("회사정보관리에서 팩스번호 및 사업자번호를 입력하신 후, 시스템을 재시작하시길 바랍니다.", texts.Single());
                 Assert.Equal("N", Row(bills, "C001", "★")["SEND_FAX_YN"]);
@@ -355,12 +338,12 @@ namespace Tests
                         f.Get<SimpleButton>("simpleButton_SelectAll").PerformClick();
                         f.Get<TextEdit>("textEdit_Subject").Text = "Notice";
                         f.Get<MemoEdit>("textEdit_Content").Text = "hello";
-                        Click(f, "simpleButton_FileFind");
+                        ClickLater(f, "simpleButton_FileFind");
                     })),
                     ("DialogForm", 0, OpenFile(file)),
-                    ("CustMailPopup", 2, f => Click(f, "simpleButton_SEND_MAIL")),
-                    ("CustMailPopup", 3, f => Click(f, "simpleButton_SEND_FAX")),
-                    ("CustMailPopup", 0, f => Click(f, "simpleButton_Cancel")));
+                    ("CustMailPopup", 2, f => ClickLater(f, "simpleButton_SEND_MAIL")),
+                    ("CustMailPopup", 3, f => ClickLater(f, "simpleButton_SEND_FAX")),
+                    ("CustMailPopup", 0, f => ClickLater(f, "simpleButton_Cancel")));
                 bills.Get<SimpleButton>("simpleButton_CUST_MAIL").PerformClick();
 
                 Assert.Equal("6 건의 메일을 발송하시겠습니까? (담당자 이메일 주소가 없는 경우 전송되지 않습니다)", texts[0]);
@@ -381,9 +364,9 @@ namespace Tests
             using (var app = new TestApp())
             {
                 BillManager bills = Search(app, LastMonth, ThisMonth.AddDays(-1));
-                Dictionary<string, object> closing = Grid(bills).Select("ORDER_DATE = '☆'").ToDictionary(r => (string)r["CUST_CD"], r => r["ORDER_MY"]);
+                Dictionary<string, object> closing = Rows(bills).Select("ORDER_DATE = '☆'").ToDictionary(r => (string)r["CUST_CD"], r => r["ORDER_MY"]);
                 bills.Get<SimpleButton>("simpleButton_NEXT_DATE").PerformClick();
-                DataRow[] opening = Grid(bills).Select("ORDER_DATE = '★'");
+                DataRow[] opening = Rows(bills).Select("ORDER_DATE = '★'");
                 Assert.All(opening.Where(r => closing.ContainsKey((string)r["CUST_CD"])), r => Assert.Equal(closing[(string)r["CUST_CD"]], r["ORDER_MY"]));
                 // 거래 없이 연말 잔액만 있는 거래처
                 Assert.Equal(45000L, Row(bills, "C006", "★")["ORDER_MY"]);
@@ -395,12 +378,12 @@ namespace Tests
                 var option = bills.Get<ComboBoxEdit>("comboBoxEdit_PRINT_OPTION");
                 option.EditValue = "미수금 있는 자료만";
                 app.Command("조회");
-                Assert.Empty(Grid(bills).Select("CUST_CD = 'C004'"));
-                Assert.NotEmpty(Grid(bills).Select("CUST_CD = 'C006'"));
+                Assert.Empty(Rows(bills).Select("CUST_CD = 'C004'"));
+                Assert.NotEmpty(Rows(bills).Select("CUST_CD = 'C006'"));
                 option.EditValue = "거래 발생분만";
                 app.Command("조회");
-                Assert.NotEmpty(Grid(bills).Select("CUST_CD = 'C004'"));
-                Assert.Empty(Grid(bills).Select("CUST_CD = 'C006'"));
+                Assert.NotEmpty(Rows(bills).Select("CUST_CD = 'C004'"));
+                Assert.Empty(Rows(bills).Select("CUST_CD = 'C006'"));
             }
         }
 

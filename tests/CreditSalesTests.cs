@@ -5,9 +5,9 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using ELVEVAN;
 using Xunit;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -21,9 +21,7 @@ namespace Tests
             return screen;
         }
 
-        static DataTable Rows(Form f, string grid) { return (DataTable)f.Get<GridControl>(grid).DataSource; }
-
-        static DataRow Row(Form f, string custCd) { return Rows(f, "gridControl_Main").Select("CUST_CD = '" + custCd + "'").SingleOrDefault(); }
+        static DataRow Row(Form f, string custCd) { return Rows(f).Select("CUST_CD = '" + custCd + "'").SingleOrDefault(); }
 
         static decimal[] Money(DataRow r) { return new[] { "PREV_MONTH_MY", "SALES_MY", "COL_MY", "CURR_MY" }.Select(c => Convert.ToDecimal(r[c])).ToArray(); }
 
@@ -38,12 +36,6 @@ namespace Tests
             list.Get<LookUpEdit>("lookUpEdit_SALES_USER").EditValue = sales;
             list.Get<LookUpEdit>("lookUpEdit_AREA_CD").EditValue = area;
             app.Command("조회");
-        }
-
-        static void Focus(CreditDaySalesList list, string custCd)
-        {
-            var view = list.Get<DevExpress.XtraGrid.Views.Grid.GridView>("gridView_Main");
-            view.FocusedRowHandle = Rows(list, "gridControl_Main").Rows.IndexOf(Row(list, custCd));
         }
 
         [Fact]
@@ -70,7 +62,7 @@ namespace Tests
             {
                 var list = Open(app);
                 app.Command("조회");
-                Assert.Equal(app.Query("SELECT COUNT(*) FROM CUSTOMER").Rows[0][0], (long)Rows(list, "gridControl_Main").Rows.Count);
+                Assert.Equal(app.Query("SELECT COUNT(*) FROM CUSTOMER").Rows[0][0], (long)Rows(list).Rows.Count);
                 // 새봄포장: 작년 말 잔액 80,000, 이번 달 수금 30,000
                 Assert.Equal(new decimal[] { 80000, 0, 30000, 50000 }, Money(Row(list, "C012")));
                 Assert.Equal("032-312-1012", Row(list, "C012")["REMARK"]);
@@ -86,7 +78,7 @@ namespace Tests
             {
                 var list = Open(app);
                 app.Command("조회");
-                Focus(list, "C012");
+                Focus(list, "CUST_CD", "C012");
                 list.Get<CheckEdit>("checkEdit_YearList").Checked = true;
                 DataTable months = Rows(list, "gridControl_Det");
                 string thisMonth = DateTime.Today.ToString("yyyy-MM");
@@ -94,7 +86,7 @@ namespace Tests
                 Assert.Equal(80000m, Convert.ToDecimal(list.Get<TextEdit>("textEdit_REMAIN_MY").EditValue));
                 Assert.Equal(50000L, months.Select("YYMM = '" + thisMonth + "'")[0]["REMAIN_MY"]);
 
-                Focus(list, "C001");
+                Focus(list, "CUST_CD", "C001");
                 months = Rows(list, "gridControl_Det");
                 Assert.Equal((long)Money(Row(list, "C001"))[3], months.Select("YYMM = '" + thisMonth + "'")[0]["REMAIN_MY"]);
             }
@@ -125,13 +117,13 @@ namespace Tests
             {
                 var list = Open(app);
                 app.Command("조회");
-                DataRow[] all = Rows(list, "gridControl_Main").Select();
+                DataRow[] all = Rows(list).Select();
                 Search(app, list, "잔액이 남은 거래선만");
-                Assert.Equal(all.Where(r => Money(r)[3] != 0).Select(r => r["CUST_CD"]), Rows(list, "gridControl_Main").Select().Select(r => r["CUST_CD"]));
+                Assert.Equal(all.Where(r => Money(r)[3] != 0).Select(r => r["CUST_CD"]), Rows(list).Select().Select(r => r["CUST_CD"]));
                 Search(app, list, "거래발생분만");
                 Assert.Equal(all.Where(r => Money(r)[1] != 0 || Money(r)[2] != 0).Select(r => r["CUST_CD"]),
-                    Rows(list, "gridControl_Main").Select().Select(r => r["CUST_CD"]));
-                Assert.Contains("C012", Rows(list, "gridControl_Main").Select().Select(r => r["CUST_CD"]));
+                    Rows(list).Select().Select(r => r["CUST_CD"]));
+                Assert.Contains("C012", Rows(list).Select().Select(r => r["CUST_CD"]));
             }
         }
 
@@ -141,15 +133,15 @@ namespace Tests
             using (var app = new TestApp())
             {
                 var list = Open(app);
-                Func<string[]> codes = () => Rows(list, "gridControl_Main").Select().Select(r => (string)r["CUST_CD"]).OrderBy(c => c).ToArray();
+                Func<string[]> codes = () => Rows(list).Select().Select(r => (string)r["CUST_CD"]).OrderBy(c => c).ToArray();
                 Search(app, list, dept: "20");
                 Assert.Equal(new[] { "C012" }, codes());
                 Search(app, list, sales: "E003", remark: "거래선영업사원");
                 Assert.Equal(new[] { "C003", "C004", "C006", "C011" }, codes());
-                Assert.All(Rows(list, "gridControl_Main").Select(), r => Assert.Equal("이판매", r["REMARK"]));
+                Assert.All(Rows(list).Select(), r => Assert.Equal("이판매", r["REMARK"]));
                 Search(app, list, area: "02", remark: "출력안함");
                 Assert.Equal(new[] { "C002", "C007", "C011" }, codes());
-                Assert.All(Rows(list, "gridControl_Main").Select(), r => Assert.Equal("", r["REMARK"]));
+                Assert.All(Rows(list).Select(), r => Assert.Equal("", r["REMARK"]));
             }
         }
 
@@ -171,7 +163,7 @@ namespace Tests
                 // 2023년 말 100,000 + 2024년 매출 50,000 − 2월 수금 30,000; 3월 1일~15일 (20일 매출은 빠진다)
                 Assert.Equal(new decimal[] { 120000, 20000, 5000, 135000 }, Money(Row(list, "C900")));
 
-                Focus(list, "C900");
+                Focus(list, "CUST_CD", "C900");
                 list.Get<CheckEdit>("checkEdit_YearList").Checked = true;
                 DataTable months = Rows(list, "gridControl_Det");
                 Assert.Equal(150000m, Convert.ToDecimal(list.Get<TextEdit>("textEdit_REMAIN_MY").EditValue));

@@ -4,21 +4,16 @@ using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using ELVEVAN;
 using MiniExcelLibs;
 using Xunit;
+using static Tests.Ui;
 
 namespace Tests
 {
     /// <summary>거래처별 매출/수금 집계표 (CustAccountList), from the program's start.</summary>
     public class CustAccountListTests
     {
-        static DataTable Rows(Form screen)
-        {
-            return (DataTable)screen.Get<GridControl>("gridControl_Main").DataSource;
-        }
-
         [Fact]
         public void MenuOpensTheScreen()
         {

@@ -3,13 +3,12 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraReports.UI;
 using ELVEVAN;
 using Xunit;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -18,7 +17,7 @@ namespace Tests
     {
         static readonly string Today = DateTime.Today.ToString("yyyy-MM-dd");
 
-        // ---- helpers: the list, the popup, keys, pickers and message boxes
+        // ---- helpers: the list, the popup and a new order
         static OrderManager OpenList(TestApp app)
         {
             var list = app.Open<OrderManager>();
@@ -28,56 +27,9 @@ namespace Tests
             return list;
         }
 
-        static DataTable Rows(Form f) { return (DataTable)f.Get<GridControl>("gridControl_Main").DataSource; }
-        static DataGridView Table(Form f) { return f.Get<GridControl>("gridControl_Main").Controls.OfType<DataGridView>().First(); }
-        static int Index(Form f, string column, string value)
-        {
-            DataTable t = Rows(f);
-            int i = t.Rows.Cast<DataRow>().ToList().FindIndex(r => Convert.ToString(r[column]) == value);
-            Assert.True(i >= 0, column + " " + value);
-            return i;
-        }
-        static void Focus(Form f, int index) { Table(f).CurrentCell = Table(f).Rows[index].Cells[Table(f).Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index]; }
-        static OrderManagerPopup Popup() { Application.DoEvents(); return Application.OpenForms.OfType<OrderManagerPopup>().LastOrDefault(); }
-        static void Call(object target, Type type, string method, params object[] args)
-        {
-            type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(target, args);
-        }
-        static void Key(Form f, Keys keys)
-        {
-            var msg = new Message();
-            typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { msg, keys });
-        }
-        static void Click(object f, string button) { f.Get<SimpleButton>(button).PerformClick(); }
+        static OrderManagerPopup Popup() { return Popup<OrderManagerPopup>(); }
         static T Ed<T>(object f, string name) where T : BaseEdit { return f.Get<T>(name); }
-        static string Text(object f, string name) { return f.Get<BaseEdit>(name).Text; }
-
-        // A picker: Enter on the row whose column holds the value.
-        static Action<Form> Pick(string column, string value)
-        {
-            return f => { Focus(f, Index(f, column, value)); Call(Table(f), typeof(Control), "OnKeyPress", new KeyPressEventArgs('\r')); };
-        }
-        // A message box: keeps its text, then answers.
-        static Action<Form> Box(DialogResult answer, Action<string> seen = null)
-        {
-            return f =>
-            {
-                var field = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                seen?.Invoke(field == null ? f.GetType().Name + ":" + f.Text : (string)field.GetValue(f));
-                f.DialogResult = answer;
-            };
-        }
         static Action<Form> Ok(Action<string> seen) { return Box(DialogResult.OK, seen); }
-
-        // The double-click of the list: the pointer is put on the row's cell first (the screen hit-tests it).
-        static void DoubleClick(Form list, int index)
-        {
-            Focus(list, index);
-            DataGridView t = Table(list);
-            Rectangle cell = t.GetCellDisplayRectangle(t.CurrentCell.ColumnIndex, index, false);
-            Cursor.Position = t.PointToScreen(new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
-            Call(t, typeof(Control), "OnDoubleClick", EventArgs.Empty);
-        }
 
         // A new order of one line (C002 세광디자인, 유광코팅 600매) entered in the popup as a user does, not yet registered.
         static OrderManagerPopup NewOrder(TestApp app, string fileNm, bool button = false)
@@ -86,7 +38,7 @@ namespace Tests
             var p = Popup();
             Ed<TextEdit>(p, "textEdit_CUST_NM").Text = "세광";
             Modal.Answer(Pick("CUST_CD", "C002"));
-            p.Get<TextEdit>("textEdit_CUST_NM").Press('\r');
+            Enter(p, "textEdit_CUST_NM");
             Ed<TextEdit>(p, "textEdit_FILE_NM").Text = fileNm;
             Modal.Answer(Pick("LOCATION_NM", "세광인쇄소"));
             Click(p, "simpleButton_PRINT_POS_Search");
@@ -94,13 +46,13 @@ namespace Tests
             Click(p, "simpleButton_OUT_POS_Search");
             Ed<TextEdit>(p, "textEdit_ITEM_NM").Text = "유광";
             Modal.Answer(Pick("ITEM_CD", "I0102"));
-            p.Get<TextEdit>("textEdit_ITEM_NM").Press('\r');
+            Enter(p, "textEdit_ITEM_NM");
             Ed<TextEdit>(p, "textEdit_ORDER_NORM").Text = "A4";
             Modal.Answer(Pick("NORM", "A4"));
-            p.Get<TextEdit>("textEdit_ORDER_NORM").Press('\r');
+            Enter(p, "textEdit_ORDER_NORM");
             Ed<LookUpEdit>(p, "lookUpEdit_MACH_CD").EditValue = "02";
             Ed<TextEdit>(p, "textEdit_ORDER_QTY").Text = "600";
-            Key(p, Keys.F5);
+            Press(p, Keys.F5);
             return p;
         }
 
@@ -132,14 +84,14 @@ namespace Tests
                 Assert.Equal("", two[1]["FILE_NM"]);
                 int billed = Index(list, "BILL_NO", t.Select("BILL_NO <> ''")[0]["BILL_NO"].ToString());
                 var style = new DataGridViewCellStyle();
-                var args = new DataGridViewCellFormattingEventArgs(Table(list).Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, billed, "", typeof(string), style);
-                Call(Table(list), typeof(DataGridView), "OnCellFormatting", args);
+                var args = new DataGridViewCellFormattingEventArgs(Grid(list).Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index, billed, "", typeof(string), style);
+                Call(Grid(list), typeof(DataGridView), "OnCellFormatting", args);
                 Assert.Equal(Color.FromArgb(206, 254, 188).ToArgb(), args.CellStyle.BackColor.ToArgb());
 
                 // customer by the picker (Enter in the name), then by clearing the name
                 Ed<TextEdit>(list, "textEdit_CUST_NM").Text = "대한";
                 Modal.Answer(Pick("CUST_CD", "C001"));
-                list.Get<TextEdit>("textEdit_CUST_NM").Press('\r');
+                Enter(list, "textEdit_CUST_NM");
                 Assert.Equal("C001", list.Get<LabelControl>("labelControl_CUST_CD").Text);
                 Assert.True(Rows(list).Rows.Count > 0 && Rows(list).Rows.Cast<DataRow>().All(r => (string)r["CUST_NM"] == "대한기획"));
                 Ed<TextEdit>(list, "textEdit_CUST_NM").Text = "";
@@ -179,18 +131,18 @@ namespace Tests
                 Click(p, "simpleButton_ITEM_Search");
                 Ed<TextEdit>(p, "textEdit_ORDER_QTY").Text = "1";
                 Assert.Equal("15,000", Text(p, "textEdit_CURR_MY"));
-                Key(p, Keys.F5);
+                Press(p, Keys.F5);
                 DataTable lines = Rows(p);
                 Assert.Equal(new[] { "01", "02" }, lines.Rows.Cast<DataRow>().Select(r => (string)r["LN_SEQ"]));
                 Focus(p, 1);
                 Focus(p, 0);
                 Assert.Equal("I0102", Text(p, "textEdit_ITEM_CD"));
                 Ed<TextEdit>(p, "textEdit_LN_RMK").Text = "급함";
-                Key(p, Keys.F6);
+                Press(p, Keys.F6);
                 Assert.Equal("급함", lines.Rows[0]["LN_RMK"]);
                 Focus(p, 1);
                 Modal.Answer(Box(DialogResult.Yes));
-                Key(p, Keys.F7);
+                Press(p, Keys.F7);
                 Assert.Equal(1, lines.Rows.Count);
 
                 string confirm = null;
@@ -219,7 +171,7 @@ namespace Tests
                 var p = Popup();
                 string seen = null;
                 Modal.Answer(Ok(s => seen = s));
-                Key(p, Keys.F5);
+                Press(p, Keys.F5);
                 Assert.Equal("[필수입력]상품코드를 입력하세요.", seen);
                 Register(p, null, Ok(s => seen = s));
                 Assert.Equal("거래선이 등록되어있지 않습니다.", seen);
@@ -258,7 +210,7 @@ namespace Tests
                 Ed<TextEdit>(p, "textEdit_FILE_NM").Text = "세광 리플렛 2차";
                 Focus(p, 0);
                 Ed<TextEdit>(p, "textEdit_ORDER_QTY").Text = "1,200";
-                Key(p, Keys.F6);
+                Press(p, Keys.F6);
                 Modal.Answer(Box(DialogResult.Yes, s => seen = s));
                 Click(p, "simpleButton_UPDATE");
                 Assert.Equal("[" + no.Substring(8) + "] 번호 자료를 수정하시겠습니까?", seen);
@@ -299,7 +251,7 @@ namespace Tests
                 app.Command("수정");
                 var p = Popup();
                 Modal.Answer(Box(DialogResult.Yes), Ok(s => seen = s));
-                Key(p, Keys.D | Keys.Alt);
+                Press(p, Keys.D | Keys.Alt);
                 Assert.Equal("계산서번호 " + billed["BILL_NO"] + " 로 계산서 발행된 자료입니다. 삭제할 수 없습니다.", seen);
                 Assert.Same(p, Popup());
                 Assert.Equal(2, app.Query("SELECT * FROM ORDER_D WHERE ORDER_NO = '" + billed["ORDER_NO"] + "'").Rows.Count);
@@ -313,23 +265,22 @@ namespace Tests
             {
                 var list = OpenList(app);
                 XtraReport sheet = null, listReport = null, listByCommand = null;
-                Action<Form> preview(Action<XtraReport> keep) => f => { keep(((ReportPreviewForm)f).Report); f.Close(); };
 
                 string no = (string)Rows(list).Select("FILE_NM = '봄 카탈로그 표지'")[0]["ORDER_NO"];
                 Focus(list, Index(list, "ORDER_NO", no));
                 app.Command("수정");
-                Modal.Answer(preview(r => sheet = r));
-                Key(Popup(), Keys.P | Keys.Alt);
+                Modal.Answer(Preview(f => sheet = f.Report));
+                Press(Popup(), Keys.P | Keys.Alt);
                 Assert.IsType<WorkOrderReport>(sheet);
                 Assert.Equal(2, ((DataTable)sheet.DataSource).Rows.Count);
                 Assert.True(Popup().TopMost);
                 Click(Popup(), "simpleButton_CLOSE");
 
-                Modal.Answer(preview(r => listReport = r));
+                Modal.Answer(Preview(f => listReport = f.Report));
                 Click(list, "simpleButton_Print");
                 Assert.IsType<WorkManagerReport>(listReport);
                 Assert.Same(Rows(list), listReport.DataSource);
-                Modal.Answer(preview(r => listByCommand = r));
+                Modal.Answer(Preview(f => listByCommand = f.Report));
                 app.Command("인쇄");
                 Assert.IsType<WorkManagerReport>(listByCommand);
             }
@@ -492,18 +443,18 @@ namespace Tests
                 var p = Popup();
                 DataTable lines = Rows(p);
                 Ed<TextEdit>(p, "textEdit_ITEM_CD").Text = "I0201";
-                Key(p, Keys.F5);   // 03
-                Key(p, Keys.F5);   // 04
+                Press(p, Keys.F5);   // 03
+                Press(p, Keys.F5);   // 04
                 Focus(p, 2);
                 Modal.Answer(Box(DialogResult.Yes));
-                Key(p, Keys.F7);   // the new 03 goes, so the next one is 04 again
-                Key(p, Keys.F5);
+                Press(p, Keys.F7);   // the new 03 goes, so the next one is 04 again
+                Press(p, Keys.F5);
                 Assert.Equal(new[] { "01", "02", "04", "04" }, lines.Rows.Cast<DataRow>().Select(r => (string)r["LN_SEQ"]));
                 Focus(p, 0);
                 Modal.Answer(Box(DialogResult.Yes));
-                Key(p, Keys.F7);   // a stored line: deleted on the server
+                Press(p, Keys.F7);   // a stored line: deleted on the server
                 Modal.Answer(Box(DialogResult.Yes));
-                Key(p, Keys.M | Keys.Alt);
+                Press(p, Keys.M | Keys.Alt);
                 Assert.Equal(new object[] { "02:I0401", "04:I0201", "05:I0201" },
                     app.Query("SELECT LN_SEQ || ':' || ITEM_CD FROM ORDER_D WHERE ORDER_NO = '" + no + "' ORDER BY LN_SEQ").Rows.Cast<DataRow>().Select(r => r[0]));
             }

@@ -1,12 +1,11 @@
 using System;
 using System.Data;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using ELVEVAN;
 using Xunit;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -25,22 +24,6 @@ namespace Tests
 
         static Form ConstMain() { return PublicLib.ConstClass._MAIN; }
 
-        internal static DataTable Rows(Form f) { return (DataTable)f.Get<GridControl>("gridControl_Main").DataSource; }
-
-        static string[] Col(Form f, string column) { return Rows(f).Rows.Cast<DataRow>().Select(r => Convert.ToString(r[column])).ToArray(); }
-
-        static DataGridView Table(Form f) { return f.Get<GridControl>("gridControl_Main").Controls.OfType<DataGridView>().First(); }
-
-        static void Call(object target, Type type, string method, object arg)
-        {
-            type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { arg.GetType() }, null).Invoke(target, new[] { arg });
-        }
-
-        // Enter or a double-click on the grid row at index (the keys reach the grid's view through the table)
-        static void Focus(Form f, int index) { Table(f).CurrentCell = Table(f).Rows[index].Cells[0]; }
-        static void Enter(Form f, int index) { Focus(f, index); Call(Table(f), typeof(Control), "OnKeyPress", new KeyPressEventArgs('\r')); }
-        static void DoubleClick(Form f, int index) { Focus(f, index); Call(Table(f), typeof(Control), "OnDoubleClick", EventArgs.Empty); }
-        static void Click(Form f, string button) { f.Get<SimpleButton>(button).PerformClick(); }
         // 삭제 and the answer to its confirmation
         static void Delete(Form f, DialogResult answer) { Modal.Answer(Modal.Close(answer)); Click(f, "simpleButton_DELETE"); }
         static void Set(Form f, string editor, object value) { f.Get<BaseEdit>(editor).EditValue = value; }

@@ -3,15 +3,14 @@ using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraReports.UI;
 using ELVEVAN;
 using PublicLib;
 using Xunit;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -25,7 +24,7 @@ namespace Tests
         static string Table(string kind) { return Quote(kind) ? "INITIAL" : "COST"; }
         static string Key(string kind) { return Quote(kind) ? "INITIAL_NO" : "COST_NO"; }
 
-        // ---- helpers: the list, the popup, keys, pickers, message boxes, previews and the save dialog
+        // ---- helpers: the list, the popup, lines and amounts
         // The main window gets a screen's size: Mono's DataGridView fails to move to a row that a tiny grid can't show.
         static CommonMDI OpenList(TestApp app, string kind, bool wide = true)
         {
@@ -42,69 +41,10 @@ namespace Tests
 
         static Form Popup(string kind)
         {
-            return Quote(kind) ? (Form)Application.OpenForms.OfType<InitialManagerPopup>().LastOrDefault() : Application.OpenForms.OfType<CostManagerPopup>().LastOrDefault();
+            return Quote(kind) ? (Form)Popup<InitialManagerPopup>() : Popup<CostManagerPopup>();
         }
 
-        static DataTable Rows(Form f) { return (DataTable)f.Get<GridControl>("gridControl_Main").DataSource; }
-        static DataRow[] Live(Form f) { return Rows(f).Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray(); }
-        static string[] Col(Form f, string column) { return Live(f).Select(r => Convert.ToString(r[column])).ToArray(); }
-        static DataGridView Grid(Form f) { return f.Get<GridControl>("gridControl_Main").Controls.OfType<DataGridView>().First(); }
-        static int Index(Form f, string column, string value)
-        {
-            int i = Array.IndexOf(Col(f, column), value);
-            Assert.True(i >= 0, column + " " + value);
-            return i;
-        }
-        static void Focus(Form f, int index) { Grid(f).CurrentCell = Grid(f).Rows[index].Cells[Grid(f).Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index]; }
-        static void Call(object target, Type type, string method, params object[] args)
-        {
-            type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(target, args);
-        }
-        static void Enter(Form f, string edit) { Call(f.Get<Control>(edit).Controls[0], typeof(Control), "OnKeyPress", new KeyPressEventArgs('\r')); }
-        static void Press(Form f, Keys keys)
-        {
-            typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { new Message(), keys });
-        }
-        static void Click(Form f, string button) { f.Get<SimpleButton>(button).PerformClick(); }
         static void Set(Form f, string edit, string text) { f.Get<BaseEdit>(edit).Text = text; }
-        static string Text(Form f, string edit) { return f.Get<BaseEdit>(edit).Text; }
-
-        // A picker: Enter on the row whose column holds the value.
-        static Action<Form> Pick(string column, string value)
-        {
-            return f => { Focus(f, Index(f, column, value)); Call(Grid(f), typeof(Control), "OnKeyPress", new KeyPressEventArgs('\r')); };
-        }
-        // A message box: keeps its text, then answers.
-        static Action<Form> Box(DialogResult answer, Action<string> seen = null)
-        {
-            return f =>
-            {
-                var field = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
-                seen?.Invoke(field == null ? f.GetType().Name + ":" + f.Text : (string)field.GetValue(f));
-                f.DialogResult = answer;
-            };
-        }
-        static Action<Form> Preview(Action<ReportPreviewForm> keep) { return f => { keep((ReportPreviewForm)f); f.Close(); }; }
-        // Mono's save dialog: the file name goes into its editable combo box, then Save.
-        static Action<Form> SaveAs(string path)
-        {
-            return f =>
-            {
-                Func<Control, System.Collections.Generic.IEnumerable<Control>> all = null;
-                all = c => c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(all(x)));
-                all(f).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
-                all(f).OfType<Button>().First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-            };
-        }
-        // The list's double-click: the pointer is put on the row's cell first (the screen hit-tests it).
-        static void DoubleClick(Form list, int index)
-        {
-            Focus(list, index);
-            DataGridView t = Grid(list);
-            Rectangle cell = t.GetCellDisplayRectangle(t.CurrentCell.ColumnIndex, index, false);
-            Cursor.Position = t.PointToScreen(new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
-            Call(t, typeof(Control), "OnDoubleClick", EventArgs.Empty);
-        }
         // Opens the document of the list row with this file name by the 수정 command.
         static Form OpenDoc(TestApp app, Form list, string kind, string fileNm)
         {
@@ -362,9 +302,9 @@ namespace Tests
                 }
 
                 string path = Path.Combine(app.Folder, "list.xlsx"), path2 = Path.Combine(app.Folder, "list2.xlsx");
-                Modal.Answer(SaveAs(path));
+                Modal.Answer(Modal.SaveAs(path));
                 Click(list, "simpleButton_Excel_Save");
-                Modal.Answer(SaveAs(path2));
+                Modal.Answer(Modal.SaveAs(path2));
                 app.Command("엑셀");
                 Assert.Equal("PK", Encoding.ASCII.GetString(File.ReadAllBytes(path), 0, 2));
                 Assert.Equal("PK", Encoding.ASCII.GetString(File.ReadAllBytes(path2), 0, 2));

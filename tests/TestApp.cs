@@ -1,11 +1,17 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid;
+using DevExpress.XtraReports.UI;
 using ELVEVAN;
 using Mono.Data.Sqlite;
 using PublicLib;
+using Xunit;
 
 // One WinForms program and one database setting per process: the test classes run one after another.
 [assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
@@ -127,5 +133,79 @@ namespace Tests
         {
             return form => form.DialogResult = result;
         }
+    }
+
+    /// <summary>A screen's grid, keys, buttons and message boxes, worked as a user does (the tests import it by using static).</summary>
+    public static class Ui
+    {
+        /// <summary>A grid's rows (its DataTable).</summary>
+        public static DataTable Rows(Form f, string grid = "gridControl_Main") { return (DataTable)f.Get<GridControl>(grid).DataSource; }
+        public static DataRow[] Live(Form f) { return Rows(f).Rows.Cast<DataRow>().Where(r => r.RowState != DataRowState.Deleted).ToArray(); }
+        public static string[] Col(Form f, string column) { return Live(f).Select(r => Convert.ToString(r[column])).ToArray(); }
+        /// <summary>The main grid's table (the DataGridView inside the GridControl).</summary>
+        public static DataGridView Grid(Form f) { return f.Get<GridControl>("gridControl_Main").Controls.OfType<DataGridView>().First(); }
+        public static int Index(Form f, string column, string value)
+        {
+            int i = Array.IndexOf(Col(f, column), value);
+            Assert.True(i >= 0, column + " " + value);
+            return i;
+        }
+        /// <summary>The table's current cell on the row (its first shown column).</summary>
+        public static void Focus(Form f, int index) { Grid(f).CurrentCell = Grid(f).Rows[index].Cells[Grid(f).Columns.Cast<DataGridViewColumn>().First(c => c.Visible).Index]; }
+        /// <summary>The grid view's focused row: the first whose column holds the value; returns its handle.</summary>
+        public static int Focus(Form f, string column, string value)
+        {
+            var view = f.Get<DevExpress.XtraGrid.Views.Grid.GridView>("gridView_Main");
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => Convert.ToString(view.GetDataRow(i)[column]) == value);
+            return view.FocusedRowHandle;
+        }
+        /// <summary>Runs a protected method, found by its arguments' types.</summary>
+        public static void Call(object target, Type type, string method, params object[] args)
+        {
+            type.GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic, null, args.Select(a => a.GetType()).ToArray(), null).Invoke(target, args);
+        }
+        /// <summary>Enter on the grid's row (the keys reach the grid's view through the table).</summary>
+        public static void Enter(Form f, int index) { Focus(f, index); Call(Grid(f), typeof(Control), "OnKeyPress", new KeyPressEventArgs('\r')); }
+        /// <summary>Enter in an editor.</summary>
+        public static void Enter(Form f, string edit) { f.Get<Control>(edit).Press('\r'); }
+        /// <summary>A command key (F5, Alt+P...) as the form's ProcessCmdKey gets it.</summary>
+        public static void Press(Form f, Keys keys)
+        {
+            typeof(Form).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(f, new object[] { new Message(), keys });
+        }
+        public static void Click(object f, string button) { f.Get<SimpleButton>(button).PerformClick(); }
+        /// <summary>Clicks a form's button (by name or caption) after the handler returns, as a user would.</summary>
+        public static void ClickLater(Form f, string button)
+        {
+            Button b = Modal.All(f).OfType<Button>().First(x => x.Name == button || x.Text == button);
+            f.BeginInvoke((Action)(() => { if (b is SimpleButton) ((SimpleButton)b).PerformClick(); else b.PerformClick(); }));
+        }
+        public static string Text(object f, string edit) { return f.Get<BaseEdit>(edit).Text; }
+        /// <summary>The list's double-click: the pointer is put on the row's cell first (the screen hit-tests it).</summary>
+        public static void DoubleClick(Form f, int index)
+        {
+            Focus(f, index);
+            DataGridView t = Grid(f);
+            Rectangle cell = t.GetCellDisplayRectangle(t.CurrentCell.ColumnIndex, index, false);
+            Cursor.Position = t.PointToScreen(new Point(cell.X + cell.Width / 2, cell.Y + cell.Height / 2));
+            Call(t, typeof(Control), "OnDoubleClick", EventArgs.Empty);
+        }
+        /// <summary>The last open form of the type, once the pending messages ran.</summary>
+        public static T Popup<T>() where T : Form { Application.DoEvents(); return Application.OpenForms.OfType<T>().LastOrDefault(); }
+
+        /// <summary>A picker: Enter on the row whose column holds the value.</summary>
+        public static Action<Form> Pick(string column, string value) { return f => Enter(f, Index(f, column, value)); }
+        /// <summary>A message box: keeps its text (another form: its type and caption), then answers.</summary>
+        public static Action<Form> Box(DialogResult answer, Action<string> seen = null)
+        {
+            return f =>
+            {
+                var field = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                seen?.Invoke(field == null ? f.GetType().Name + ":" + f.Text : (string)field.GetValue(f));
+                f.DialogResult = answer;
+            };
+        }
+        /// <summary>A report preview: handed over, then closed.</summary>
+        public static Action<Form> Preview(Action<ReportPreviewForm> keep) { return f => { keep((ReportPreviewForm)f); f.Close(); }; }
     }
 }

@@ -8,11 +8,10 @@ using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraReports.UI;
 using ELVEVAN;
 using Xunit;
+using static Tests.Ui;
 
 namespace Tests
 {
@@ -33,24 +32,15 @@ namespace Tests
             return list;
         }
 
-        static DataTable Rows(WorkManager list) { return (DataTable)list.Get<GridControl>("gridControl_Main").DataSource; }
-
         static DataRow Row(WorkManager list, string fileNm, string lnSeq = "01")
         {
             return Rows(list).Rows.Cast<DataRow>().First(r => (string)r["FILE_NM"] == fileNm && (string)r["LN_SEQ"] == lnSeq);
         }
 
-        static int Focus(WorkManager list, string fileNm)
-        {
-            var view = list.Get<GridView>("gridView_Main");
-            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => (string)view.GetDataRow(i)["FILE_NM"] == fileNm);
-            return view.FocusedRowHandle;
-        }
-
         // 목록에서 작업지시에 포커스를 두고 수정 명령으로 팝업을 연다; handlers가 팝업과 그 뒤의 대화상자에 답한다
         static void Open(TestApp app, WorkManager list, string fileNm, params Action<Form>[] handlers)
         {
-            Focus(list, fileNm);
+            Focus(list, "FILE_NM", fileNm);
             Modal.Answer(handlers);
             app.Command("수정");
         }
@@ -71,23 +61,6 @@ namespace Tests
             return app.Query("SELECT d.* FROM ORDER_D d JOIN ORDER_M m ON m.ORDER_NO = d.ORDER_NO WHERE m.FILE_NM = '" + fileNm + "' ORDER BY d.LN_SEQ");
         }
 
-        // 팝업의 단추를 처리기가 끝난 뒤에 누른다 (사용자처럼)
-        static void Click(Form f, string button)
-        {
-            var b = f.Get<SimpleButton>(button);
-            f.BeginInvoke((Action)(() => b.PerformClick()));
-        }
-
-        Action<Form> Reply(DialogResult result)
-        {
-            return f => { said.Add(f.Get<string>("msgbox_text")); f.DialogResult = result; };
-        }
-
-        static Action<Form> Report(Action<XtraReport> check)
-        {
-            return f => { check(((ReportPreviewForm)f).Report); f.Close(); };
-        }
-
         [Fact]
         public void SearchByPeriodCustomerAndSort()
         {
@@ -99,9 +72,9 @@ namespace Tests
                 Assert.Equal("", Row(list, TwoLines, "02")["PRINT_POS"]);
 
                 // 청구된 줄은 초록으로 칠한다
-                var table = Modal.All(list).OfType<DataGridView>().First();
-                int billed = Focus(list, Billed);
-                Focus(list, TwoLines);   // 포커스 행은 선택 색으로 칠한다
+                var table = Grid(list);
+                int billed = Focus(list, "FILE_NM", Billed);
+                Focus(list, "FILE_NM", TwoLines);   // 포커스 행은 선택 색으로 칠한다
                 using (var bmp = new Bitmap(table.Width, table.Height))
                 {
                     table.DrawToBitmap(bmp, new Rectangle(Point.Empty, table.Size));
@@ -122,7 +95,7 @@ namespace Tests
                 list.Get<TextEdit>("textEdit_CUST_NM").Text = "한결";
                 list.Get<ComboBoxEdit>("comboBoxEdit_ORDER_BY").EditValue = "등록시간";
                 Modal.Answer(f => f.Get<SimpleButton>("simpleButton_OK").PerformClick());
-                list.Get<TextEdit>("textEdit_CUST_NM").Press('\r');
+                Enter(list, "textEdit_CUST_NM");
                 Assert.Equal("C003", list.Get<LabelControl>("labelControl_CUST_CD").Text);
                 Assert.Equal(new[] { Ing, Ing, "한결 시집 표지", "한결 시집 표지", "한결 문고 표지" }, Rows(list).Rows.Cast<DataRow>().Select(r => (string)r["FILE_NM"]));
             }
@@ -144,14 +117,14 @@ namespace Tests
                     Assert.True(p.Get<CheckBox>("checkEdit_IN_FIN_YN").Checked);
                     Assert.False(p.Get<SimpleButton>("simpleButton_INPUT_OK").Enabled);
                     Assert.True(p.Get<PanelControl>("panelControl_WORK").Enabled && p.Get<PanelControl>("panelControl_OUT").Enabled);
-                    Click(p, "simpleButton_CLOSE");
+                    ClickLater(p, "simpleButton_CLOSE");
                 });
                 Application.DoEvents();
 
                 // 두 번 누르기로도 연다
                 string shown = null;
-                Modal.Answer(p => { shown = p.Get<TextEdit>("textEdit_FILE_NM").Text; Click(p, "simpleButton_CLOSE"); });
-                DoubleClick(list, Ing);
+                Modal.Answer(p => { shown = p.Get<TextEdit>("textEdit_FILE_NM").Text; ClickLater(p, "simpleButton_CLOSE"); });
+                DoubleClick(list, Index(list, "FILE_NM", Ing));
                 Assert.Equal(Ing, shown);
             }
         }
@@ -162,11 +135,11 @@ namespace Tests
             using (var app = new TestApp())
             {
                 var list = OpenList(app);
-                Open(app, list, None, p => { p.Get<CheckBox>("checkEdit_IN_ING_YN").Checked = true; Click(p, "simpleButton_INPUT_OK"); }, Reply(DialogResult.Yes));
+                Open(app, list, None, p => { p.Get<CheckBox>("checkEdit_IN_ING_YN").Checked = true; ClickLater(p, "simpleButton_INPUT_OK"); }, Box(DialogResult.Yes, said.Add));
                 Assert.Equal("Y|N|01|" + today, Head(app, None, "IN_ING_YN", "IN_FIN_YN", "IN_USR_ID", "IN_DATE"));
                 Assert.Equal("G", Row(list, None)["IN_FIN_YN"]);
 
-                Open(app, list, None, p => { p.Get<CheckBox>("checkEdit_IN_FIN_YN").Checked = true; Click(p, "simpleButton_INPUT_OK"); }, Reply(DialogResult.Yes));
+                Open(app, list, None, p => { p.Get<CheckBox>("checkEdit_IN_FIN_YN").Checked = true; ClickLater(p, "simpleButton_INPUT_OK"); }, Box(DialogResult.Yes, said.Add));
                 Assert.Equal("Y|Y", Head(app, None, "IN_ING_YN", "IN_FIN_YN"));
                 Assert.Equal("Y", Row(list, None)["IN_FIN_YN"]);
                 Assert.Equal(new[] { "입고진행 처리를 하시겠습니까?", "입고확인 처리를 하시겠습니까?" }, said);
@@ -179,11 +152,11 @@ namespace Tests
             using (var app = new TestApp())
             {
                 var list = OpenList(app);
-                Open(app, list, Received, p => Click(p, "simpleButton_INPUT_CANCEL"), Reply(DialogResult.Yes));
+                Open(app, list, Received, p => ClickLater(p, "simpleButton_INPUT_CANCEL"), Box(DialogResult.Yes, said.Add));
                 Assert.Equal("Y|N", Head(app, Received, "IN_ING_YN", "IN_FIN_YN"));
                 Assert.Equal("G", Row(list, Received)["IN_FIN_YN"]);
 
-                Open(app, list, Received, p => Click(p, "simpleButton_INPUT_CANCEL"), Reply(DialogResult.Yes));
+                Open(app, list, Received, p => ClickLater(p, "simpleButton_INPUT_CANCEL"), Box(DialogResult.Yes, said.Add));
                 Assert.Equal("N|N|", Head(app, Received, "IN_ING_YN", "IN_FIN_YN", "IN_DATE"));
                 Assert.Equal("", Row(list, Received)["IN_FIN_YN"]);
                 Assert.Equal("입고진행 처리를 취소하시겠습니까?", said[1]);
@@ -197,7 +170,7 @@ namespace Tests
             {
                 var list = OpenList(app);
                 Action<Form> line2 = p => p.Get<GridView>("gridView_Main").FocusedRowHandle = 1;
-                Open(app, list, TwoLines, p => { line2(p); Click(p, "simpleButton_WORK_CANCEL"); }, Reply(DialogResult.Yes));
+                Open(app, list, TwoLines, p => { line2(p); ClickLater(p, "simpleButton_WORK_CANCEL"); }, Box(DialogResult.Yes, said.Add));
                 DataTable lines = Lines(app, TwoLines);
                 Assert.Equal("N|0||", string.Join("|", lines.Rows[1]["FIN_YN"], lines.Rows[1]["FIN_QTY"], lines.Rows[1]["WORK_USR_ID"], lines.Rows[1]["WORK_STA_DATE"]));
                 Assert.Equal("Y", lines.Rows[0]["FIN_YN"]);
@@ -210,8 +183,8 @@ namespace Tests
                     p.Get<SimpleButton>("simpleButton_WORK_FIN_INPUT").PerformClick();
                     p.Get<LookUpEdit>("lookUpEdit_WORK_USR_ID").EditValue = "03";
                     p.Get<TextEdit>("textEdit_WORK_QTY").Text = "950";
-                    Click(p, "simpleButton_WORK_OK");
-                }, Reply(DialogResult.Yes));
+                    ClickLater(p, "simpleButton_WORK_OK");
+                }, Box(DialogResult.Yes, said.Add));
                 DataRow done = Lines(app, TwoLines).Rows[1];
                 Assert.Equal("Y|950|03", string.Join("|", done["FIN_YN"], done["FIN_QTY"], done["WORK_USR_ID"]));
                 Assert.StartsWith(today, (string)done["WORK_FIN_DATE"]);
@@ -230,8 +203,8 @@ namespace Tests
                 {
                     p.Get<LookUpEdit>("lookUpEdit_OUT_CAR_NO").EditValue = "02";
                     p.Get<LookUpEdit>("lookUpEdit_OUT_USR_ID").EditValue = "02";
-                    Click(p, "simpleButton_OUT_OK");
-                }, Reply(DialogResult.Yes));
+                    ClickLater(p, "simpleButton_OUT_OK");
+                }, Box(DialogResult.Yes, said.Add));
                 Assert.Equal("Y|01|02|02|" + today, Head(app, Received, "OUT_YN", "OUT_GBN", "OUT_CAR_NO", "OUT_USR_ID", "OUT_DATE"));
                 Assert.Equal("이운반", Row(list, Received)["OUT_USR_NM"]);
 
@@ -241,12 +214,12 @@ namespace Tests
                     p.Get<TextEdit>("textEdit_OUT_DRV_NO").Text = "서울34사5678";
                     p.Get<TextEdit>("textEdit_OUT_TEL_NO").Text = "010-9999-8888";
                     p.Get<TextEdit>("textEdit_OUT_GISA").Text = "박기사";
-                    Click(p, "simpleButton_OUT_OK");
-                }, Reply(DialogResult.Yes));
+                    ClickLater(p, "simpleButton_OUT_OK");
+                }, Box(DialogResult.Yes, said.Add));
                 Assert.Equal("용차|박기사|010-9999-8888", string.Join("|", new[] { "OUT_GBN_NM", "OUT_USR_NM", "OUT_TEL_NO" }.Select(c => Row(list, Received)[c])));
                 Assert.Equal("서울34사5678", Head(app, Received)["OUT_DRV_NO"]);
 
-                Open(app, list, Received, p => Click(p, "simpleButton_OUT_CANCEL"), Reply(DialogResult.Yes));
+                Open(app, list, Received, p => ClickLater(p, "simpleButton_OUT_CANCEL"), Box(DialogResult.Yes, said.Add));
                 Assert.Equal("N|", Head(app, Received, "OUT_YN", "OUT_DATE"));
                 Assert.Equal("출고취소 처리를 하시겠습니까?", said[2]);
             }
@@ -279,11 +252,10 @@ namespace Tests
             {
                 var list = OpenList(app);
                 var printed = new List<int>();
-                Action<Form> report = Report(r => { Assert.IsType<WorkOrderReport>(r); printed.Add(((DataTable)r.DataSource).Rows.Count); });
+                Action<Form> report = Preview(f => { Assert.IsType<WorkOrderReport>(f.Report); printed.Add(((DataTable)f.Report.DataSource).Rows.Count); });
                 // 출력 단추, 그리고 Alt+P
-                Open(app, list, TwoLines, p => Click(p, "simpleButton_PRINT"), report, p => p.BeginInvoke((Action)(() =>
-                    p.GetType().GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(p, new object[] { new Message(), Keys.Alt | Keys.P }))),
-                    report, p => Click(p, "simpleButton_CLOSE"));
+                Open(app, list, TwoLines, p => ClickLater(p, "simpleButton_PRINT"), report, p => p.BeginInvoke((Action)(() => Press(p, Keys.Alt | Keys.P))),
+                    report, p => ClickLater(p, "simpleButton_CLOSE"));
                 Assert.Equal(new[] { 2, 2 }, printed);
             }
         }
@@ -295,7 +267,7 @@ namespace Tests
             {
                 var list = OpenList(app);
                 var printed = new List<int>();
-                Action<Form> report = Report(r => { Assert.IsType<WorkManagerReport>(r); printed.Add(((DataTable)r.DataSource).Rows.Count); });
+                Action<Form> report = Preview(f => { Assert.IsType<WorkManagerReport>(f.Report); printed.Add(((DataTable)f.Report.DataSource).Rows.Count); });
                 Modal.Answer(report, report);
                 list.Get<SimpleButton>("simpleButton_Print").PerformClick();
                 app.Command("인쇄");
@@ -324,7 +296,7 @@ namespace Tests
                 {
                     seen.AddRange(new[] { "simpleButton_INPUT_OK", "simpleButton_INPUT_CANCEL" }.Select(b => p.Get<SimpleButton>(b).Enabled));
                     seen.AddRange(new[] { "panelControl_WORK", "panelControl_WORK_BUTTON", "panelControl_OUT" }.Select(b => p.Get<PanelControl>(b).Enabled));
-                    Click(p, "simpleButton_CLOSE");
+                    ClickLater(p, "simpleButton_CLOSE");
                 };
                 Open(app, list, None, look);
                 Open(app, list, Ing, look);
@@ -339,21 +311,12 @@ namespace Tests
             {
                 var list = OpenList(app);
                 bool open = false;
-                Open(app, list, None, p => { p.Get<CheckBox>("checkEdit_IN_FIN_YN").Checked = true; Click(p, "simpleButton_INPUT_OK"); }, Reply(DialogResult.OK),
-                    p => { open = p is WorkManagerPopup; Click(p, "simpleButton_CLOSE"); });
+                Open(app, list, None, p => { p.Get<CheckBox>("checkEdit_IN_FIN_YN").Checked = true; ClickLater(p, "simpleButton_INPUT_OK"); }, Box(DialogResult.OK, said.Add),
+                    p => { open = p is WorkManagerPopup; ClickLater(p, "simpleButton_CLOSE"); });
                 Assert.True(open);
                 Assert.Equal("입고 진행후 작업하시기 바랍니다.", said.Single());
                 Assert.Equal("N", Head(app, None)["IN_FIN_YN"]);
             }
-        }
-
-        // 작업지시의 첫 줄을 마우스로 두 번 누른다
-        static void DoubleClick(WorkManager list, string fileNm)
-        {
-            var table = Modal.All(list).OfType<DataGridView>().First();
-            var cell = table.GetCellDisplayRectangle(2, Focus(list, fileNm), false);
-            Cursor.Position = table.PointToScreen(new Point(cell.X + 5, cell.Y + 5));
-            typeof(Control).GetMethod("OnDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(table, new object[] { EventArgs.Empty });
         }
 
         // 마우스로 누른다 (단추 위의 왼쪽 단추 누름과 뗌)
@@ -382,8 +345,8 @@ namespace Tests
             using (var app = new TestApp())
             {
                 var list = OpenList(app);
-                Modal.Answer(Reply(DialogResult.OK));
-                DoubleClick(list, Billed);
+                Modal.Answer(Box(DialogResult.OK, said.Add));
+                DoubleClick(list, Index(list, "FILE_NM", Billed));
                 Assert.StartsWith("계산서번호 " + Row(list, Billed)["BILL_NO"] + " 로 계산서 발행된 자료입니다.", said.Single());
                 Assert.Empty(Application.OpenForms.OfType<WorkManagerPopup>());
             }
@@ -404,7 +367,7 @@ namespace Tests
                         seen.Add(p.Get<LookUpEdit>("lookUpEdit_OUT_CAR_NO").Enabled && p.Get<LookUpEdit>("lookUpEdit_OUT_USR_ID").Enabled);
                         seen.Add(new[] { "DRV_NO", "TEL_NO", "GISA" }.All(f => p.Get<TextEdit>("textEdit_OUT_" + f).Enabled));
                     }
-                    Click(p, "simpleButton_CLOSE");
+                    ClickLater(p, "simpleButton_CLOSE");
                 });
                 Assert.Equal(new[] { false, true, true, false }, seen);
             }
@@ -417,8 +380,8 @@ namespace Tests
             {
                 var list = OpenList(app);
                 bool open = false;
-                Open(app, list, TwoLines, p => Click(p, "simpleButton_WORK_CANCEL"), Reply(DialogResult.No),
-                    p => { open = true; Click(p, "simpleButton_OUT_CANCEL"); }, Reply(DialogResult.No), p => Click(p, "simpleButton_CLOSE"));
+                Open(app, list, TwoLines, p => ClickLater(p, "simpleButton_WORK_CANCEL"), Box(DialogResult.No, said.Add),
+                    p => { open = true; ClickLater(p, "simpleButton_OUT_CANCEL"); }, Box(DialogResult.No, said.Add), p => ClickLater(p, "simpleButton_CLOSE"));
                 Assert.True(open);
                 Assert.Equal("Y", Lines(app, TwoLines).Rows[0]["FIN_YN"]);
                 Assert.Equal("Y", Head(app, TwoLines)["OUT_YN"]);
