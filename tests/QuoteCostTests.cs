@@ -224,6 +224,16 @@ namespace Tests
             }
         }
 
+        // A copy button: its question answered Yes, then the copy's success message.
+        static void Copy(Form p, string button, string question)
+        {
+            string confirm = null, done = null;
+            Modal.Answer(Box(DialogResult.Yes, s => confirm = s), Box(DialogResult.OK, s => done = s));
+            Click(p, button);
+            Assert.Equal(question, confirm);
+            Assert.Equal("정상적으로 복사하였습니다.", done);
+        }
+
         [Fact]
         public void QuoteCopy_IntoCostSheetAndWorkOrder_ShowInTheirLists()
         {
@@ -231,15 +241,8 @@ namespace Tests
             {
                 var list = OpenList(app, "견적");
                 var p = OpenDoc(app, list, "견적", "신년 카탈로그");
-                string confirm = null, done = null;
-                Modal.Answer(Box(DialogResult.Yes, s => confirm = s), Box(DialogResult.OK, s => done = s));
-                Click(p, "simpleButton_COPY_COST");
-                Assert.Equal("견적서 내용을 원가로 복사하시겠습니까?", confirm);
-                Assert.Equal("정상적으로 복사하였습니다.", done);
-                Modal.Answer(Box(DialogResult.Yes, s => confirm = s), Box(DialogResult.OK, s => done = s));
-                Click(p, "simpleButton_COPY");
-                Assert.Equal("견적서 내용을 작업지시서로 복사하시겠습니까?", confirm);
-                Assert.Equal("정상적으로 복사하였습니다.", done);
+                Copy(p, "simpleButton_COPY_COST", "견적서 내용을 원가로 복사하시겠습니까?");
+                Copy(p, "simpleButton_COPY", "견적서 내용을 작업지시서로 복사하시겠습니까?");
                 Click(p, "simpleButton_CLOSE");
 
                 string cost = (string)app.Query("SELECT COST_NO FROM COST_M WHERE FILE_NM = '신년 카탈로그'").Rows[0][0];
@@ -260,11 +263,7 @@ namespace Tests
             {
                 var list = OpenList(app, "원가");
                 var p = OpenDoc(app, list, "원가", "한결 시집 표지");
-                string confirm = null, done = null;
-                Modal.Answer(Box(DialogResult.Yes, s => confirm = s), Box(DialogResult.OK, s => done = s));
-                Click(p, "simpleButton_COPY");
-                Assert.Equal("원가 내용을 견적서로 복사하시겠습니까?", confirm);
-                Assert.Equal("정상적으로 복사하였습니다.", done);
+                Copy(p, "simpleButton_COPY", "원가 내용을 견적서로 복사하시겠습니까?");
                 Click(p, "simpleButton_CLOSE");
 
                 string quote = (string)app.Query("SELECT INITIAL_NO FROM INITIAL_M WHERE FILE_NM = '한결 시집 표지'").Rows[0][0];
