@@ -278,6 +278,7 @@ namespace ELVEVAN
                 // Moving the grid focus copies that line into the editors. The computed-field
                 // handlers fire during these assignments, so the VAT and total written last win.
                 textEdit_LN_SEQ.Text = (UtilClass.toInt(dr["LN_SEQ"], 0).ToString("00"));                       //순번
+                m_ROUT_CD = UtilClass.toStr(dr["ROUT_CD"], "");
                 textEdit_ITEM_CD.Text = UtilClass.toStr(dr["ITEM_CD"], "");
                 textEdit_ITEM_NM.Text = UtilClass.toStr(dr["ITEM_NM"], "");
 
@@ -315,8 +316,7 @@ namespace ELVEVAN
                 // The line number is the row count + 1, and that count includes rows already
                 // marked deleted. Example: 3 rows with one deleted gives "04".
                 dr["LN_SEQ"] = (dt.Rows.Count + 1).ToString("00");
-                // m_ROUT_CD is set by the item picker and reset by Clear. Without a fresh pick it
-                // carries the last picked value.
+                // m_ROUT_CD is set by the item picker and by focusing a line, and reset by Clear.
                 dr["ROUT_CD"] = m_ROUT_CD;
                 dr["ITEM_CD"] = textEdit_ITEM_CD.Text;
                 dr["ITEM_NM"] = textEdit_ITEM_NM.Text;

@@ -377,6 +377,7 @@ namespace ELVEVAN
                 // Showing the focused row fills the entry fields again. Add and modify then read
                 // from these fields, not from the grid.
                 this.textEdit_LN_SEQ.Text = UtilClass.toInt(dr["LN_SEQ"], 0).ToString("00");
+                this.m_ROUT_CD = UtilClass.toStr(dr["ROUT_CD"], "");
                 this.textEdit_ITEM_CD.Text = UtilClass.toStr(dr["ITEM_CD"], "");
                 this.textEdit_ITEM_NM.Text = UtilClass.toStr(dr["ITEM_NM"], "");
                 this.textEdit_ORDER_NORM.Text = UtilClass.toStr(dr["ORDER_NORM"], "");
@@ -434,8 +435,8 @@ namespace ELVEVAN
                 if (dr == null)
                     return;
 
-                // m_ROUT_CD keeps whatever the last item search set. Modifying a row without
-                // searching again writes the previous routing code.
+                // m_ROUT_CD holds the focused row's routing code, or the item search's when one
+                // followed.
                 dr["ROUT_CD"] = this.m_ROUT_CD;
                 dr["ITEM_CD"] = this.textEdit_ITEM_CD.Text;
                 dr["ITEM_NM"] = this.textEdit_ITEM_NM.Text;

@@ -262,6 +262,7 @@ namespace ELVEVAN
 
                 // "00" matches the line numbers generated when adding.
                 textEdit_LN_SEQ.Text = PublicLib.UtilClass.toInt(rowData["LN_SEQ"], 0).ToString("00");
+                m_ROUT_CD = PublicLib.UtilClass.toStr(rowData["ROUT_CD"], "");
                 textEdit_ITEM_CD.Text = PublicLib.UtilClass.toStr(rowData["ITEM_CD"], "");
                 textEdit_ITEM_NM.Text = PublicLib.UtilClass.toStr(rowData["ITEM_NM"], "");
                 textEdit_ORDER_NORM.Text = PublicLib.UtilClass.toStr(rowData["ORDER_NORM"], "");

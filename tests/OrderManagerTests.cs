@@ -154,8 +154,8 @@ namespace Tests
                 Assert.Equal(new object[] { Today, "C002", "세광 명함 재인쇄", "세광인쇄소", "세광디자인", "N" },
                     new[] { "ORDER_DATE", "CUST_CD", "FILE_NM", "PRINT_POS", "OUT_POS", "IN_FIN_YN" }.Select(c => head[c]));
                 DataRow line = app.Query("SELECT * FROM ORDER_D WHERE ORDER_NO = '" + no + "'").Rows.Cast<DataRow>().Single();
-                Assert.Equal(new object[] { "01", "I0102", "A4", "02", 600L, 35L, 21000L, 2100L, 23100L, "급함", "N", "Y" },
-                    new[] { "LN_SEQ", "ITEM_CD", "ORDER_NORM", "MACH_CD", "ORDER_QTY", "CURR_UNIT_MY", "CURR_MY", "VAT_MY", "ORDER_MY", "LN_RMK", "FIN_YN", "SCM_ACCEPT_YN" }.Select(c => line[c]));
+                Assert.Equal(new object[] { "01", "01", "I0102", "A4", "02", 600L, 35L, 21000L, 2100L, 23100L, "급함", "N", "Y" },
+                    new[] { "LN_SEQ", "ROUT_CD", "ITEM_CD", "ORDER_NORM", "MACH_CD", "ORDER_QTY", "CURR_UNIT_MY", "CURR_MY", "VAT_MY", "ORDER_MY", "LN_RMK", "FIN_YN", "SCM_ACCEPT_YN" }.Select(c => line[c]));
                 Assert.Equal("세광 명함 재인쇄", Rows(list).Select("ORDER_NO = '" + no + "'")[0]["FILE_NM"]);
             }
         }
@@ -216,9 +216,9 @@ namespace Tests
                 Assert.Equal("[" + no.Substring(8) + "] 번호 자료를 수정하시겠습니까?", seen);
                 Assert.Null(Popup());
                 DataRow line = app.Query("SELECT m.FILE_NM, d.* FROM ORDER_M m JOIN ORDER_D d ON d.ORDER_NO = m.ORDER_NO WHERE m.ORDER_NO = '" + no + "'").Rows[0];
-                // 1,200 sheets of 전면UV: C002's special price of the 1000+ tier (50)
-                Assert.Equal(new object[] { "세광 리플렛 2차", 1200L, 50L, 60000L, 66000L, "Y" },
-                    new[] { "FILE_NM", "ORDER_QTY", "CURR_UNIT_MY", "CURR_MY", "ORDER_MY", "FIN_YN" }.Select(c => line[c]));
+                // 1,200 sheets of 전면UV: C002's special price of the 1000+ tier (50); the line keeps its process
+                Assert.Equal(new object[] { "세광 리플렛 2차", "02", 1200L, 50L, 60000L, 66000L, "Y" },
+                    new[] { "FILE_NM", "ROUT_CD", "ORDER_QTY", "CURR_UNIT_MY", "CURR_MY", "ORDER_MY", "FIN_YN" }.Select(c => line[c]));
                 Assert.Single(Rows(list).Select("FILE_NM = '세광 리플렛 2차'"));
 
                 // the 수정 command opens the focused order as well

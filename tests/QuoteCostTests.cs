@@ -65,7 +65,7 @@ namespace Tests
         static string[] Amounts(Form p) { return new[] { Text(p, "textEdit_CURR_MY"), Text(p, "textEdit_VAT_MY"), Text(p, "textEdit_ORDER_MY") }; }
         static string Lines(TestApp app, string kind, string no)
         {
-            return string.Join(" ", app.Query("SELECT LN_SEQ, ITEM_CD, ORDER_QTY, CURR_UNIT_MY, CURR_MY, VAT_MY, ORDER_MY FROM " + Table(kind) + "_D WHERE "
+            return string.Join(" ", app.Query("SELECT LN_SEQ, ROUT_CD, ITEM_CD, ORDER_QTY, CURR_UNIT_MY, CURR_MY, VAT_MY, ORDER_MY FROM " + Table(kind) + "_D WHERE "
                 + Key(kind) + " = '" + no + "' ORDER BY LN_SEQ").Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray)));
         }
         static int Count(TestApp app, string sql) { return Convert.ToInt32(app.Query(sql).Rows[0][0]); }
@@ -173,7 +173,7 @@ namespace Tests
                 Assert.Equal(new object[] { Today, (long)next, "C003" }, new[] { m["ORDER_DATE"], m["ORDER_SEQ"], m["CUST_CD"] });
                 if (Quote(kind)) Assert.Equal("납기 협의", m["REMARK"]);
                 else Assert.Equal(new object[] { 150L, 90000L }, new[] { m["COST_UNIT_MY"], m["COST_MY"] });
-                Assert.Equal("01/I0101/1000/45/45000/4500/49500 02/I0102/2000/40/80000/8000/88000", Lines(app, kind, (string)m[Key(kind)]));
+                Assert.Equal("01/01/I0101/1000/45/45000/4500/49500 02/01/I0102/2000/40/80000/8000/88000", Lines(app, kind, (string)m[Key(kind)]));
             }
         }
 
@@ -191,20 +191,25 @@ namespace Tests
 
                 Set(p, "textEdit_FILE_NM", fileNm + " 수정");
                 Focus(p, 0);
-                Line(p, "유광", "I0102", "3000", "30");
+                Line(p, "유광", "I0102", "3000", "20");
                 Press(p, Keys.F6);
                 Focus(p, 1);
                 Modal.Answer(Box(DialogResult.Yes));
                 Press(p, Keys.F7);
                 Line(p, "배달", "I0801", "1", "15000");
                 Press(p, Keys.F5);
+                // line 1 changed again without a pick keeps its own process, not 배달비's
+                Focus(p, 1);
+                Focus(p, 0);
+                Set(p, "textEdit_CURR_UNIT_MY", "30");
+                Press(p, Keys.F6);
                 string confirm = null;
                 Modal.Answer(Box(DialogResult.Yes, s => confirm = s));
                 Click(p, "simpleButton_UPDATE");
                 Assert.Equal("[0001] 번호 자료를 수정하시겠습니까?", confirm);
                 Assert.Null(Popup(kind));
                 Assert.Equal(fileNm + " 수정", app.Query("SELECT FILE_NM FROM " + Table(kind) + "_M WHERE " + Key(kind) + " = '" + no + "'").Rows[0][0]);
-                Assert.Equal("01/I0102/3000/30/90000/9000/99000 02/I0801/1/15000/15000/1500/16500", Lines(app, kind, no));
+                Assert.Equal("01/01/I0102/3000/30/90000/9000/99000 02/08/I0801/1/15000/15000/1500/16500", Lines(app, kind, no));
 
                 // the same document open twice: deleted from one, the other's delete is refused by the server
                 var first = OpenDoc(app, list, kind, fileNm + " 수정");
@@ -247,7 +252,7 @@ namespace Tests
 
                 string cost = (string)app.Query("SELECT COST_NO FROM COST_M WHERE FILE_NM = '신년 카탈로그'").Rows[0][0];
                 string order = (string)app.Query("SELECT ORDER_NO FROM ORDER_M WHERE FILE_NM = '신년 카탈로그' AND SRC_INITIAL_NO IS NOT NULL").Rows[0][0];
-                Assert.Equal("01/I0101/2000/45/90000/9000/99000 02/I0401/2000/110/220000/22000/242000", Lines(app, "원가", cost));
+                Assert.Equal("01/01/I0101/2000/45/90000/9000/99000 02/04/I0401/2000/110/220000/22000/242000", Lines(app, "원가", cost));
                 var costs = OpenList(app, "원가", false);
                 Assert.Equal(new[] { "무광코팅", "금박" }, Live(costs).Where(r => (string)r["ORDER_NO"] == cost).Select(r => (string)r["ITEM_NM"]));
                 var orders = app.Open<OrderManager>();
@@ -267,7 +272,7 @@ namespace Tests
                 Click(p, "simpleButton_CLOSE");
 
                 string quote = (string)app.Query("SELECT INITIAL_NO FROM INITIAL_M WHERE FILE_NM = '한결 시집 표지'").Rows[0][0];
-                Assert.Equal("01/I0402/700/130/91000/9100/100100 02/I0101/700/40/28000/2800/30800", Lines(app, "견적", quote));
+                Assert.Equal("01/04/I0402/700/130/91000/9100/100100 02/01/I0101/700/40/28000/2800/30800", Lines(app, "견적", quote));
                 var quotes = OpenList(app, "견적", false);
                 Assert.Equal(new[] { "은박", "무광코팅" }, Live(quotes).Where(r => (string)r["ORDER_NO"] == quote).Select(r => (string)r["ITEM_NM"]));
             }
