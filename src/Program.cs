@@ -14,6 +14,11 @@ namespace ELVEVAN
         static void Main()
         {
             Application.EnableVisualStyles();
+            // An unhandled exception of the UI thread is shown in Windows Forms' own dialog, as on Windows; Quit ends the program.
+            Application.ThreadException += (sender, e) =>
+            {
+                if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort) Application.Exit();
+            };
             Server.ProcedureServer.DatabasePath = ConfigurationManager.AppSettings["DatabasePath"];
             Application.Run(new MainForm());
         }

@@ -24,13 +24,14 @@ namespace DevExpress.XtraEditors
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
+    // A box opens over the window that asks (the active one, as its owner), so that it stays above a TopMost popup.
     public static class XtraMessageBox
     {
-        public static DialogResult Show(string text) { return MessageBox.Show(text); }
+        public static DialogResult Show(string text) { return MessageBox.Show(Form.ActiveForm, text); }
 
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return MessageBox.Show(text, caption, buttons, icon);
+            return MessageBox.Show(Form.ActiveForm, text, caption, buttons, icon);
         }
     }
 
