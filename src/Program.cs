@@ -14,7 +14,7 @@ namespace ELVEVAN
         static void Main()
         {
             Application.EnableVisualStyles();
-            // An unhandled exception of the UI thread is shown in Windows Forms' own dialog, as on Windows; Quit ends the program.
+            // An unhandled exception of the UI thread is shown in Windows Forms' own dialog, as on Windows; its Abort ends the program.
             Application.ThreadException += (sender, e) =>
             {
                 if (new ThreadExceptionDialog(e.Exception).ShowDialog() == DialogResult.Abort) Application.Exit();
