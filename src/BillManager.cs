@@ -268,6 +268,11 @@ namespace ELVEVAN
 
                 // m_FaxService is assigned only in the Shown handler, and only when both the fax
                 // id and the fax password are set.
+                if (m_FaxService == null)
+                {
+                    XtraMessageBox.Show("팩스 전송을 위한 환경이 갖추어지지 않았습니다.");
+                    return;
+                }
                 string url = m_FaxService.GetSentListURL(m_BizNO, sendURL);
                 System.Diagnostics.Process.Start(url);
             };
@@ -281,8 +286,7 @@ namespace ELVEVAN
                     DataView dv1 = new DataView(ConstClass._DATA, "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '07'", "", DataViewRowState.CurrentRows);
                     DataView dv2 = new DataView(ConstClass._DATA, "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '11'", "", DataViewRowState.CurrentRows);
                     if (dv.Count > 0
-                        || dv1.Count > 0
-					    || dv2.Count > 0)
+                        && dv1.Count > 0)
                     {
                         string FAX_ID = UtilClass.toStr(dv[0]["NO_CD_NM"], "");
                         string FAX_PWD = UtilClass.toStr(dv1[0]["NO_CD_NM"], "");
@@ -310,13 +314,13 @@ namespace ELVEVAN
                     // Mail settings are read by swapping the filter on one view. NO_CD 01 is the
                     // id, 02 the password, 03 the server, and 04 the port, which falls back to 0
                     // when it is not numeric.
-                    m_USER_ID = UtilClass.toStr(dv4[0]["NO_CD_NM"], "");
+                    m_USER_ID = dv4.Count > 0 ? UtilClass.toStr(dv4[0]["NO_CD_NM"], "") : "";
                     dv4.RowFilter = "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '02'";
-                    m_USER_PWD = UtilClass.toStr(dv4[0]["NO_CD_NM"], "");
+                    m_USER_PWD = dv4.Count > 0 ? UtilClass.toStr(dv4[0]["NO_CD_NM"], "") : "";
                     dv4.RowFilter = "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '03'";
-                    m_SERVER_ADDR = UtilClass.toStr(dv4[0]["NO_CD_NM"], "");
+                    m_SERVER_ADDR = dv4.Count > 0 ? UtilClass.toStr(dv4[0]["NO_CD_NM"], "") : "";
                     dv4.RowFilter = "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '04'";
-                    m_SERVER_PORT = UtilClass.toInt(dv4[0]["NO_CD_NM"], 0);
+                    m_SERVER_PORT = dv4.Count > 0 ? UtilClass.toInt(dv4[0]["NO_CD_NM"], 0) : 0;
 
                     // 포인트 조회
                     if (this.m_FaxService != null)

@@ -318,6 +318,21 @@ namespace Tests
         }
 
         [Fact]
+        public void FaxLog_WithoutFaxPassword_ScreenStaysAndSaysSo()
+        {
+            using (var app = new TestApp())
+            {
+                ConstClass._DATA.Select("CATE_CD = 'S' AND GRP_CD = 'S01' AND NO_CD = '07'")[0].Delete();
+                var texts = new List<string>();
+                Modal.Answer(Box(DialogResult.OK, texts.Add));
+                BillManager bills = Search(app, LastMonth, ThisMonth.AddDays(-1));
+                bills.Get<SimpleButton>("simpleButton_FAX_LOG").PerformClick();
+                Assert.Equal("팩스 전송을 위한 환경이 갖추어지지 않았습니다.", texts.Single());
+                Assert.True(bills.Visible);
+            }
+        }
+
+        [Fact]
         public void BulkMailAndFax_Summaries()
         {
             using (var smtp = new SmtpListener())
