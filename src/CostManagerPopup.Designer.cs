@@ -533,7 +533,7 @@ namespace ELVEVAN
             this.colORDER_QTY.Name = "colORDER_QTY";
             this.colORDER_QTY.OptionsColumn.FixedWidth = true;
             this.colORDER_QTY.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[] {
-            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "PO_QTY", "{0:#,##0.")});
+            new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "ORDER_QTY", "{0:#,##0}")});
             this.colORDER_QTY.Visible = true;
             this.colORDER_QTY.VisibleIndex = 4;
             this.colORDER_QTY.Width = 70;
