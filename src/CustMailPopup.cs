@@ -110,13 +110,13 @@ namespace ELVEVAN
 
                 DataView smtp = new DataView(ConstClass._DATA);
                 smtp.RowFilter = "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '01'";
-                m_USER_ID = UtilClass.toStr(smtp[0]["NO_CD_NM"], "");
+                m_USER_ID = smtp.Count > 0 ? UtilClass.toStr(smtp[0]["NO_CD_NM"], "") : "";
                 smtp.RowFilter = "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '02'";
-                m_USER_PWD = UtilClass.toStr(smtp[0]["NO_CD_NM"], "");
+                m_USER_PWD = smtp.Count > 0 ? UtilClass.toStr(smtp[0]["NO_CD_NM"], "") : "";
                 smtp.RowFilter = "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '03'";
-                m_SERVER_ADDR = UtilClass.toStr(smtp[0]["NO_CD_NM"], "");
+                m_SERVER_ADDR = smtp.Count > 0 ? UtilClass.toStr(smtp[0]["NO_CD_NM"], "") : "";
                 smtp.RowFilter = "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '04'";
-                m_SERVER_PORT = UtilClass.toInt(smtp[0]["NO_CD_NM"], 0);
+                m_SERVER_PORT = smtp.Count > 0 ? UtilClass.toInt(smtp[0]["NO_CD_NM"], 0) : 0;
 
                 //이건 최초 호출시 한 번만 해줘라~
                 searchProc();
@@ -508,7 +508,7 @@ namespace ELVEVAN
             {
                 MimeMailMessage mail = new MimeMailMessage();
 
-                mail.AlternateViews.Add(AlternateView.CreateAlternateViewFromString("EMAIL", Encoding.UTF8, "text/html"));
+                mail.AlternateViews.Add(AlternateView.CreateAlternateViewFromString(System.Net.WebUtility.HtmlEncode(textEdit_Content.Text).Replace("\n", "<br>"), Encoding.UTF8, "text/html"));
 
                 mail.IsBodyHtml = false;
                 mail.Body = textEdit_Content.Text;

@@ -366,6 +366,7 @@ namespace Tests
                 Assert.Equal(3, smtp.Messages.Count);
                 Assert.All(smtp.Messages, m => Assert.Contains("Subject: Notice", m));
                 Assert.All(smtp.Messages, m => Assert.Contains("notice.pdf", m));
+                Assert.All(smtp.Messages, m => Assert.Contains("hello", m.Substring(m.IndexOf("text/html"))));
                 Assert.Equal("팩스 발송이 완료되었습니다.\n\n전송 완료: 5\n\n전송 실패: 0\n\n팩스번호 중복: 0\n\n팩스번호 없음: 1", texts[4]);
                 string[] sent = Directory.GetFiles(Outbox);
                 Assert.Equal(5, sent.Length);
