@@ -299,10 +299,16 @@ namespace ELVEVAN
 
                 newRow["COMP_CD"] = PublicLib.ConstClass._COMP_CD;
                 newRow["ORDER_NO"] = textEdit_ORDER_SEQ.Text;
-                // Line numbers follow the table's row count, so 3 existing rows give "04". Rows
-                // marked Deleted are still in Rows and still count. Past 99 the "00" format widens
-                // to three digits.
-                newRow["LN_SEQ"] = (table.Rows.Count + 1).ToString("00");
+                // Line numbers continue from the highest number in the table, so rows 01-03 give
+                // "04". Rows marked Deleted are still in Rows and still count. Past 99 the "00"
+                // format widens to three digits.
+                int maxSeq = 0;
+                foreach (DataRow row in table.Rows)
+                {
+                    object seq = row.RowState == DataRowState.Deleted ? row["LN_SEQ", DataRowVersion.Original] : row["LN_SEQ"];
+                    maxSeq = Math.Max(maxSeq, PublicLib.UtilClass.toInt(seq, 0));
+                }
+                newRow["LN_SEQ"] = (maxSeq + 1).ToString("00");
                 newRow["ROUT_CD"] = m_ROUT_CD;
                 
                 newRow["ITEM_CD"] = textEdit_ITEM_CD.Text;

@@ -432,7 +432,7 @@ namespace Tests
         }
 
         [Fact]
-        public void Update_LinesFollowTheirState_ADuplicateNewLineTakesTheNextNumber()
+        public void Update_LinesFollowTheirState_ANewLineTakesTheNumberAfterTheHighest()
         {
             using (var app = new TestApp())
             {
@@ -447,9 +447,9 @@ namespace Tests
                 Press(p, Keys.F5);   // 04
                 Focus(p, 2);
                 Modal.Answer(Box(DialogResult.Yes));
-                Press(p, Keys.F7);   // the new 03 goes, so the next one is 04 again
+                Press(p, Keys.F7);   // the new 03 goes; the next one follows the highest, 04
                 Press(p, Keys.F5);
-                Assert.Equal(new[] { "01", "02", "04", "04" }, lines.Rows.Cast<DataRow>().Select(r => (string)r["LN_SEQ"]));
+                Assert.Equal(new[] { "01", "02", "04", "05" }, lines.Rows.Cast<DataRow>().Select(r => (string)r["LN_SEQ"]));
                 Focus(p, 0);
                 Modal.Answer(Box(DialogResult.Yes));
                 Press(p, Keys.F7);   // a stored line: deleted on the server
