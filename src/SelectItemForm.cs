@@ -120,9 +120,9 @@ namespace ELVEVAN
                     this.Close();
                 }
             };
-            // The designer gives this button DialogResult.Yes, so the form closes with Yes right
-            // after this handler runs. If no row is focused, the fields keep their previous
-            // values.
+            // The designer gives this button DialogResult.Yes; it is cleared here so the form
+            // closes with Yes only when a row is focused, as with a double-click.
+            this.simpleButton_OK.DialogResult = DialogResult.None;
             this.simpleButton_OK.Click += (sender, e) =>
             {
                 DataRow dr = this.gridView_Main.GetFocusedDataRow();
@@ -131,6 +131,9 @@ namespace ELVEVAN
                     this.m_ROUT_CD = PublicLib.UtilClass.toStr(dr["ROUT_CD"], "");
                     this.m_ITEM_CD = PublicLib.UtilClass.toStr(dr["ITEM_CD"], "");
                     this.m_ITEM_NM = PublicLib.UtilClass.toStr(dr["ITEM_NM"], "");
+
+                    this.DialogResult = DialogResult.Yes;
+                    this.Close();
                 }
             };
             // The designer also marks this as the form's CancelButton, so Esc ends here as well.
