@@ -104,7 +104,8 @@ namespace ELVEVAN
             };
 
             dateEdit_FDATE.KeyPress += delegate(object sender, KeyPressEventArgs e) {
-                searchProc();
+                if (e.KeyChar == '\r')
+                    searchProc();
             };
 
             simpleButton_Search.Click += delegate(object sender, EventArgs e) { 
