@@ -313,9 +313,15 @@ namespace ELVEVAN
 
                 dr["COMP_CD"] = ConstClass._COMP_CD;
                 dr["ORDER_NO"] = textEdit_ORDER_SEQ.Text;
-                // The line number is the row count + 1, and that count includes rows already
-                // marked deleted. Example: 3 rows with one deleted gives "04".
-                dr["LN_SEQ"] = (dt.Rows.Count + 1).ToString("00");
+                // The line number follows the highest in the table, rows marked deleted included.
+                // Example: rows 01-03 with one deleted give "04".
+                int maxSeq = 0;
+                foreach (DataRow row in dt.Rows)
+                {
+                    object seq = row.RowState == DataRowState.Deleted ? row["LN_SEQ", DataRowVersion.Original] : row["LN_SEQ"];
+                    maxSeq = Math.Max(maxSeq, UtilClass.toInt(seq, 0));
+                }
+                dr["LN_SEQ"] = (maxSeq + 1).ToString("00");
                 // m_ROUT_CD is set by the item picker and by focusing a line, and reset by Clear.
                 dr["ROUT_CD"] = m_ROUT_CD;
                 dr["ITEM_CD"] = textEdit_ITEM_CD.Text;

@@ -410,10 +410,16 @@ namespace ELVEVAN
 
                 dr["COMP_CD"] = ConstClass._COMP_CD;
                 dr["ORDER_NO"] = this.textEdit_ORDER_SEQ.Text;
-                // The line number is the current row count plus one, formatted as two digits.
-                // Example: with 3 rows it becomes "04". Rows removed with Delete() still count
-                // while they stay in the table, so numbers can repeat or skip after deletions.
-                dr["LN_SEQ"] = (dt.Rows.Count + 1).ToString("00");
+                // The line number follows the highest in the table, formatted as two digits.
+                // Example: with rows 01-03 it becomes "04". Rows removed with Delete() still count
+                // while they stay in the table, so numbers can skip after deletions.
+                int maxSeq = 0;
+                foreach (DataRow row in dt.Rows)
+                {
+                    object seq = row.RowState == DataRowState.Deleted ? row["LN_SEQ", DataRowVersion.Original] : row["LN_SEQ"];
+                    maxSeq = Math.Max(maxSeq, UtilClass.toInt(seq, 0));
+                }
+                dr["LN_SEQ"] = (maxSeq + 1).ToString("00");
                 dr["ROUT_CD"] = this.m_ROUT_CD;
                 dr["ITEM_CD"] = this.textEdit_ITEM_CD.Text;
                 dr["ITEM_NM"] = this.textEdit_ITEM_NM.Text;

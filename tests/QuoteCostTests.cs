@@ -161,6 +161,14 @@ namespace Tests
                 Modal.Answer(Box(DialogResult.Yes));
                 Press(p, Keys.F7);
                 Assert.Equal(new[] { "45000", "80000" }, Col(p, "CURR_MY"));
+                // a copy of line 02, then 02 goes: the next line takes the number after the highest
+                Focus(p, 1);
+                Press(p, Keys.F5);
+                Modal.Answer(Box(DialogResult.Yes));
+                Press(p, Keys.F7);
+                Focus(p, 1);
+                Press(p, Keys.F5);
+                Assert.Equal(new[] { "01", "03", "04" }, Col(p, "LN_SEQ"));
 
                 string confirm = null;
                 Modal.Answer(Box(DialogResult.Yes, s => confirm = s));
@@ -173,7 +181,8 @@ namespace Tests
                 Assert.Equal(new object[] { Today, (long)next, "C003" }, new[] { m["ORDER_DATE"], m["ORDER_SEQ"], m["CUST_CD"] });
                 if (Quote(kind)) Assert.Equal("납기 협의", m["REMARK"]);
                 else Assert.Equal(new object[] { 150L, 90000L }, new[] { m["COST_UNIT_MY"], m["COST_MY"] });
-                Assert.Equal("01/01/I0101/1000/45/45000/4500/49500 02/01/I0102/2000/40/80000/8000/88000", Lines(app, kind, (string)m[Key(kind)]));
+                Assert.Equal("01/01/I0101/1000/45/45000/4500/49500 02/01/I0102/2000/40/80000/8000/88000 03/01/I0102/2000/40/80000/8000/88000",
+                    Lines(app, kind, (string)m[Key(kind)]));
             }
         }
 
