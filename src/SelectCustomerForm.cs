@@ -88,9 +88,9 @@ namespace ELVEVAN
                     Close();
                 }
             };
-            // No DialogResult or Close here: the designer sets this button's DialogResult to Yes,
-            // so WinForms closes the dialog with Yes after this handler fills the fields. If
-            // nothing is focused the dialog still returns Yes with the fields left null.
+            // The designer gives this button DialogResult.Yes; it is cleared here so the dialog
+            // closes with Yes only when a row is focused, as with Enter or a double-click.
+            simpleButton_OK.DialogResult = DialogResult.None;
             simpleButton_OK.Click += delegate
             {
                 DataRow dr = gridView_Main.GetFocusedDataRow();
@@ -101,6 +101,8 @@ namespace ELVEVAN
                     m_TEL_NO = UtilClass.toStr(dr["TEL_NO"], "");
                     m_OWNER_TEL_NO = UtilClass.toStr(dr["OWNER_TEL_NO"], "");
                     m_MGR_TEL_NO = UtilClass.toStr(dr["MGR_TEL_NO"], "");
+                    DialogResult = DialogResult.Yes;
+                    Close();
                 }
             };
             simpleButton_Cancel.Click += delegate

@@ -43,7 +43,7 @@ namespace Tests
         }
 
         [Fact]
-        public void CancelCustomer_ByButtonOrEsc()
+        public void CancelCustomer_ByButtonOrEsc_SelectWithNothingFoundKeepsPickersOpen()
         {
             using (var app = new TestApp())
             {
@@ -52,6 +52,14 @@ namespace Tests
                 Assert.Null(picker.m_CUST_CD);
                 picker = new SelectCustomerForm("");
                 Assert.Equal(DialogResult.Cancel, Show(picker, f => Call(f, typeof(Form), "ProcessDialogKey", Keys.Escape)));
+
+                // 선택 with nothing found leaves the customer and item pickers open
+                foreach (Form empty in new Form[] { new SelectCustomerForm("없는 이름"), new SelectItemForm("없는 이름") })
+                {
+                    DialogResult afterSelect = DialogResult.Yes;
+                    Assert.Equal(DialogResult.Cancel, Show(empty, f => { Click(f, "simpleButton_OK"); afterSelect = f.DialogResult; Click(f, "simpleButton_Cancel"); }));
+                    Assert.Equal(DialogResult.None, afterSelect);
+                }
             }
         }
 
