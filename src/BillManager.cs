@@ -1177,11 +1177,10 @@ namespace ELVEVAN
             try
             {
                 AegisImplicitMail.MimeMailMessage mail = new AegisImplicitMail.MimeMailMessage();
-                // The HTML alternate view holds only a short title. The plain-text Body below
-                // carries the period text.
-                mail.AlternateViews.Add(System.Net.Mail.AlternateView.CreateAlternateViewFromString("청구서", Encoding.UTF8, "text/html"));
                 mail.IsBodyHtml = false;
                 mail.Body = "기간 : " + dateEdit_SDATE.Text + " ~ " + dateEdit_FDATE.Text + " 동안 발생한 거래분에 대해 청구서를 발송합니다.";
+                // The HTML alternate view carries the same period text as the plain-text Body.
+                mail.AlternateViews.Add(System.Net.Mail.AlternateView.CreateAlternateViewFromString(System.Net.WebUtility.HtmlEncode(mail.Body), Encoding.UTF8, "text/html"));
                 mail.BodyEncoding = Encoding.UTF8;
                 mail.SubjectEncoding = Encoding.UTF8;
                 mail.Subject = ConstClass._COMP_NM + " 청구서(" + dateEdit_SDATE.Text + " ~ " + dateEdit_FDATE.Text + ")";

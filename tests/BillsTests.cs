@@ -252,6 +252,7 @@ namespace Tests
                 Assert.Contains("RCPT TO:<hangyeol@example.test>", smtp.Messages[1]);
                 Assert.All(smtp.Messages, m => Assert.Contains("application/pdf", m));
                 Assert.All(smtp.Messages, m => Assert.Contains("JVBERi", m));   // %PDF
+                Assert.All(smtp.Messages, m => Assert.Contains(LastMonth.ToString("yyyy-MM-dd") + " ~", m.Substring(m.IndexOf("text/html"))));
                 Assert.Equal("Y", app.Query("SELECT MAIL_YN FROM BILL_SEND_LOG WHERE CUST_CD = 'C003' AND YYMM = '" + LastMonth.ToString("yyyy-MM") + "'").Rows[0][0]);
                 Assert.Equal("Y", Row(bills, "C003", "★")["SEND_MAIL_YN"]);
                 Assert.Equal("N", Row(bills, "C003", "★")["SEND_FAX_YN"]);
