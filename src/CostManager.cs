@@ -199,7 +199,11 @@ namespace ELVEVAN
             {
             };
 
-            this.dateEdit_FDATE.KeyPress += (sender, e) => this.searchProc();
+            this.dateEdit_FDATE.KeyPress += (sender, e) =>
+            {
+                if (e.KeyChar == '\r')
+                    this.searchProc();
+            };
 
             this.m_Timer.Tick += (sender, e) =>
             {

@@ -136,8 +136,11 @@ namespace ELVEVAN
             };
 
 
-            // Any key press in the end date runs a full search, one request per keystroke.
-            dateEdit_FDATE.KeyPress += (sender, e) => searchProc();
+            // Enter in the end date runs the search.
+            dateEdit_FDATE.KeyPress += (sender, e) =>
+            {
+                if (e.KeyChar == (char)13) searchProc();
+            };
 
             m_Timer.Tick += (sender, e) =>
             {

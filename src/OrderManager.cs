@@ -259,7 +259,10 @@ namespace ELVEVAN
             gridView_Main.FocusedRowChanged += (sender,e) => { 
             };
 
-            this.dateEdit_FDATE.KeyPress += (sender, e) => searchProc();
+            this.dateEdit_FDATE.KeyPress += (sender, e) => {
+                if (e.KeyChar == 13)
+                    searchProc();
+            };
 
             this.m_Timer.Tick += (sender, e) => {
                 DateTime now = System.DateTime.Now;
