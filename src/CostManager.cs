@@ -459,10 +459,15 @@ namespace ELVEVAN
 
         protected override void Dispose(bool disposing)
         {
-            // components is only disposed when it was created. The base class handles the rest.
+            // components is only disposed when it was created, and the clock timer goes with the
+            // screen. The base class handles the rest.
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (m_Timer != null))
+            {
+                m_Timer.Dispose();
             }
             base.Dispose(disposing);
         }

@@ -17,6 +17,10 @@ namespace ELVEVAN
             {
                 components.Dispose();
             }
+            if (disposing && (m_Timer != null))
+            {
+                m_Timer.Dispose();
+            }
             base.Dispose(disposing);
         }
 
