@@ -2,13 +2,11 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DatasUtil = PublicLib.UtilClass;
-using DevBaseForm = DevExpress.XtraEditors.XtraForm;
 using ClientLib.CommonService2;
 
 namespace ELVEVAN
 {
-    internal partial class OrderManagerPopup : DevBaseForm
+    internal partial class OrderManagerPopup : DevExpress.XtraEditors.XtraForm
     {
         private void selectItemProc()
         {
