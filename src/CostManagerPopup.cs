@@ -95,8 +95,8 @@ namespace ELVEVAN
                 if (m_ORDER_M == null || m_ORDER_M.Rows.Count < 1) return;
                 if (dt == null) return;
 
-                CostInputReport cost = new CostInputReport();
-                cost.SetData("원가내역서", m_ORDER_M.Rows[0], dt);
+                CostInputReport report = new CostInputReport();
+                report.SetData("원가내역서", m_ORDER_M.Rows[0], dt);
             };
 
             //견적서로 복사

@@ -102,11 +102,11 @@ namespace ELVEVAN
                 // gets an editable grid with the right columns.
                 gridControl_Main.DataSource = rDt.DataList.Tables[1];
             }
-            catch (Exception f)
+            catch (Exception ex)
             {
                 // Errors are returned, not shown. An empty string means the load succeeded, and
                 // the caller decides how to report anything else.
-                sResult = f.Message;
+                sResult = ex.Message;
             }
 
             return sResult;
@@ -117,10 +117,10 @@ namespace ELVEVAN
             try
             {
             }
-            catch (Exception p)
+            catch (Exception ex)
             {
                 this.Cursor = System.Windows.Forms.Cursors.Arrow;
-                DevExpress.XtraEditors.XtraMessageBox.Show(p.Message);
+                DevExpress.XtraEditors.XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -201,10 +201,10 @@ namespace ELVEVAN
                 m_Parent.searchProc();
 
             }
-            catch (Exception p)
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Arrow;
-                XtraMessageBox.Show(p.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -266,10 +266,10 @@ namespace ELVEVAN
                 m_Parent.searchProc();
 
             }
-            catch (Exception p)
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Arrow;
-                XtraMessageBox.Show(p.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -303,10 +303,10 @@ namespace ELVEVAN
                 m_Parent.searchProc();
 
             }
-            catch (Exception p)
+            catch (Exception ex)
             {
                 this.Cursor = Cursors.Arrow;
-                XtraMessageBox.Show(p.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
 
@@ -482,8 +482,8 @@ namespace ELVEVAN
         
             try
             {
-                WorkOrderReport f = new WorkOrderReport();
-                f.SetData(dt, m_ORDER_NO, dateEdit_ORDER_DATE.Text, textEdit_ORDER_SEQ.Text, textEdit_CUST_NM.Text, textEdit_FILE_NM.Text,textEdit_PRINT_POS.Text,textEdit_OUT_POS.Text);
+                WorkOrderReport report = new WorkOrderReport();
+                report.SetData(dt, m_ORDER_NO, dateEdit_ORDER_DATE.Text, textEdit_ORDER_SEQ.Text, textEdit_CUST_NM.Text, textEdit_FILE_NM.Text,textEdit_PRINT_POS.Text,textEdit_OUT_POS.Text);
             }
             finally
             {

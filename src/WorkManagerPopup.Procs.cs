@@ -266,10 +266,10 @@ namespace ELVEVAN
             // dt is null when the grid source is not a DataTable, for example before initProc has
             // run.
             System.Data.DataTable dt = this.gridControl_Main.DataSource as System.Data.DataTable;
-            ELVEVAN.WorkOrderReport rptTest = new WorkOrderReport();
+            ELVEVAN.WorkOrderReport report = new WorkOrderReport();
             // The header values are read from the displayed fields, so any unsaved edits appear on
             // the report.
-            rptTest.SetData(dt, m_ORDER_NO,
+            report.SetData(dt, m_ORDER_NO,
                             this.textEdit_ORDER_DATE.Text, this.textEdit_ORDER_SEQ.Text, this.textEdit_CUST_NM.Text,
                             this.textEdit_FILE_NM.Text, this.textEdit_PRINT_POS.Text, this.textEdit_OUT_POS.Text);
         }
