@@ -259,8 +259,8 @@ namespace ELVEVAN
                 }
 
                 // 전송내역 URL 조회
-                string sendURL = UtilClass.toStr(dv[0]["NO_CD_NM"], "");
-                if (UtilClass.isNull(sendURL))
+                string popbillId = UtilClass.toStr(dv[0]["NO_CD_NM"], "");
+                if (UtilClass.isNull(popbillId))
                 {
                     XtraMessageBox.Show("팩스 전송을 위한 팝빌 등록정보가 없습니다.");
                     return;
@@ -273,7 +273,7 @@ namespace ELVEVAN
                     XtraMessageBox.Show("팩스 전송을 위한 환경이 갖추어지지 않았습니다.");
                     return;
                 }
-                string url = m_FaxService.GetSentListURL(m_BizNO, sendURL);
+                string url = m_FaxService.GetSentListURL(m_BizNO, popbillId);
                 System.Diagnostics.Process.Start(url);
             };
 
@@ -1050,8 +1050,8 @@ namespace ELVEVAN
                 {
                     throw new Exception("팩스 전송을 위한 환경정보가 없습니다.");
                 }
-                string sendURL = UtilClass.toStr(dv[0]["NO_CD_NM"], "");
-                if (UtilClass.isNull(sendURL))
+                string popbillId = UtilClass.toStr(dv[0]["NO_CD_NM"], "");
+                if (UtilClass.isNull(popbillId))
                 {
                     throw new Exception("팩스 전송을 위한 팝빌 등록정보가 없습니다.");
                 }
@@ -1127,7 +1127,7 @@ namespace ELVEVAN
                     {
                         object toNm = adRow["CUST_NM"];
                         string toName = UtilClass.toStr(toNm, "");
-                        PublicLib.ResultClass faxResult = this.sendFax(sendURL, this.m_BizNO, report, fromFaxNO, faxNo, toName, hp, argRows[i]);
+                        PublicLib.ResultClass faxResult = this.sendFax(popbillId, this.m_BizNO, report, fromFaxNO, faxNo, toName, hp, argRows[i]);
                         if (faxResult.isError)
                         {
                             throw new Exception(faxResult.ResultStr);
@@ -1210,11 +1210,11 @@ namespace ELVEVAN
                 Smtp.AuthenticationMode = 0;
                 // MAIL_YN and SMS_YN are set in the completion callback, not after SendMail
                 // returns.
-                Smtp.SendCompleted += new System.Net.Mail.SendCompletedEventHandler(delegate(object sendere, System.ComponentModel.AsyncCompletedEventArgs ee)
+                Smtp.SendCompleted += new System.Net.Mail.SendCompletedEventHandler(delegate(object sender, System.ComponentModel.AsyncCompletedEventArgs e)
                 {
-                    if (ee.Error != null)
+                    if (e.Error != null)
                     {
-                        throw new Exception(ee.Error.Message);
+                        throw new Exception(e.Error.Message);
                     }
                     sendRow["MAIL_YN"] = "Y";
 
@@ -1294,16 +1294,15 @@ namespace ELVEVAN
         /// <returns></returns>
         private string getEncodeDisplayName(string str)
         {
-            Encoding _enc = Encoding.UTF8;
+            Encoding enc = Encoding.UTF8;
 
             // Builds a MIME encoded-word, "=?charset?B?base64?=". For UTF-8, BodyName lower-cased
             // is "utf-8", so "AB" becomes "=?utf-8?B?QUI=?=".
-            string display_name = _enc.BodyName.ToLower();
-            byte[] nm_buf = _enc.GetBytes(str);
+            string bodyName = enc.BodyName.ToLower();
+            byte[] nm_buf = enc.GetBytes(str);
             string base64_nm_buf = AegisImplicitMail.TransferEncoder.ToBase64(nm_buf);
 
-            string buf = "=?" + display_name + "?B?" + base64_nm_buf + "?=";
-            return buf;
+            return "=?" + bodyName + "?B?" + base64_nm_buf + "?=";
         }
     }
 }

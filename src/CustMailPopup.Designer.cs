@@ -154,7 +154,7 @@ namespace ELVEVAN
             this.simpleButton_SEND_MAIL.Size = new System.Drawing.Size(410, 30);
             this.simpleButton_SEND_MAIL.TabIndex = 15;
             this.simpleButton_SEND_MAIL.Text = "메일 발송";
-            this.simpleButton_SEND_MAIL.Click += new System.EventHandler(this.simpleButton1_Click);
+            this.simpleButton_SEND_MAIL.Click += new System.EventHandler(this.simpleButton_SEND_MAIL_Click);
             // 
             // simpleButton_FileFind
             // 

@@ -285,7 +285,7 @@ namespace ELVEVAN
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        private void simpleButton1_Click(object sender, EventArgs e)
+        private void simpleButton_SEND_MAIL_Click(object sender, EventArgs e)
         {
             try
             {
@@ -369,13 +369,13 @@ namespace ELVEVAN
                 //---------------------------------------------
                 // 팝빌 설정 얻어오기
                 //---------------------------------------------
-                DataView Handler = new DataView(ConstClass._DATA);
-                Handler.RowFilter = "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '08'";
-                if(Handler.Count < 1)
+                DataView findPopbillId = new DataView(ConstClass._DATA);
+                findPopbillId.RowFilter = "CATE_CD = 'S' and GRP_CD = 'S01' and NO_CD = '08'";
+                if(findPopbillId.Count < 1)
                 {
                     throw new Exception("팩스 전송을 위한 환경정보가 없습니다.");
                 }
-                string popbillId = UtilClass.toStr(Handler[0]["NO_CD_NM"], "");
+                string popbillId = UtilClass.toStr(findPopbillId[0]["NO_CD_NM"], "");
                 if (UtilClass.isNull(popbillId))
                 {
                     throw new Exception("팩스 전송을 위한 팝빌 등록정보가 없습니다.");
@@ -425,13 +425,13 @@ namespace ELVEVAN
                 {
                     if (UtilClass.toStr(row["SEL_YN"], "") == "Y")
                     {
-                        string strEMail = UtilClass.toStr(row["FAX_NO"], "").Trim();
-                        if (strEMail.Length > 0)
+                        string strFaxNo = UtilClass.toStr(row["FAX_NO"], "").Trim();
+                        if (strFaxNo.Length > 0)
                         {
-                            if (sendList.FirstOrDefault(x => x == strEMail) == null)
+                            if (sendList.FirstOrDefault(x => x == strFaxNo) == null)
                             {
-                                sendList.Add(strEMail);
-                                if (sendFax(popbillId, m_BizNO, fromFax, strEMail, UtilClass.toStr(row["CUST_NM"], ""), textEdit_Subject.Text)) su++;
+                                sendList.Add(strFaxNo);
+                                if (sendFax(popbillId, m_BizNO, fromFax, strFaxNo, UtilClass.toStr(row["CUST_NM"], ""), textEdit_Subject.Text)) su++;
                                 else fail++;
                             }
                             else
@@ -537,11 +537,11 @@ namespace ELVEVAN
                 ssc.User = m_USER_ID;
                 ssc.Password = m_USER_PWD;
                 ssc.AuthenticationMode = AuthenticationType.Base64;
-                ssc.SendCompleted += delegate(object sendere, AsyncCompletedEventArgs ee)
+                ssc.SendCompleted += delegate(object sender, AsyncCompletedEventArgs e)
                 {
-                    if (ee.Error != null)
+                    if (e.Error != null)
                     {
-                        throw new Exception(ee.Error.Message);
+                        throw new Exception(e.Error.Message);
                     }
                 };
 
