@@ -424,8 +424,8 @@ namespace ELVEVAN
                 m_Type = "I";
                 // The number is fetched only to show in the prompt. The save call itself does not
                 // send it.
-                string str = getMaxOrderno();
-                if (XtraMessageBox.Show("[" + str + "] 작업을 등록하시겠습니까?", "등록", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes) return;
+                string orderNo = getMaxOrderno();
+                if (XtraMessageBox.Show("[" + orderNo + "] 작업을 등록하시겠습니까?", "등록", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes) return;
 
                 saveProc();
             };
@@ -558,17 +558,17 @@ namespace ELVEVAN
         //업체 조회
         private void selectCustProc()
         {
-            SelectCustomerForm SelectCustomerForm = new SelectCustomerForm(textEdit_CUST_NM.Text);
-            SelectCustomerForm.TopMost = true;
+            SelectCustomerForm custForm = new SelectCustomerForm(textEdit_CUST_NM.Text);
+            custForm.TopMost = true;
             // Fields are filled only when the picker closes with Yes. Cancelling keeps the
             // previous customer.
-            if (SelectCustomerForm.ShowDialog() != DialogResult.Yes) return;
+            if (custForm.ShowDialog() != DialogResult.Yes) return;
 
-            textEdit_CUST_NM.Text = SelectCustomerForm.m_CUST_NN;
-            textEdit_CUST_CD.Text = SelectCustomerForm.m_CUST_CD;
-            textEdit_TEL_NO.Text = SelectCustomerForm.m_TEL_NO;
-            textEdit_OWNER_TEL_NO.Text = SelectCustomerForm.m_OWNER_TEL_NO;
-            textEdit_MGR_TEL_NO.Text = SelectCustomerForm.m_MGR_TEL_NO;
+            textEdit_CUST_NM.Text = custForm.m_CUST_NN;
+            textEdit_CUST_CD.Text = custForm.m_CUST_CD;
+            textEdit_TEL_NO.Text = custForm.m_TEL_NO;
+            textEdit_OWNER_TEL_NO.Text = custForm.m_OWNER_TEL_NO;
+            textEdit_MGR_TEL_NO.Text = custForm.m_MGR_TEL_NO;
 
 
         }
@@ -576,13 +576,13 @@ namespace ELVEVAN
         //품목 조회
         private void selectItemProc()
         {
-            SelectItemForm SelectItemForm = new SelectItemForm(textEdit_ITEM_NM.Text);
-            SelectItemForm.TopMost = true;
-            if (SelectItemForm.ShowDialog() != DialogResult.Yes) return;
+            SelectItemForm itemForm = new SelectItemForm(textEdit_ITEM_NM.Text);
+            itemForm.TopMost = true;
+            if (itemForm.ShowDialog() != DialogResult.Yes) return;
 
-            m_ROUT_CD = SelectItemForm.m_ROUT_CD;
-            textEdit_ITEM_CD.Text = SelectItemForm.m_ITEM_CD;
-            textEdit_ITEM_NM.Text = SelectItemForm.m_ITEM_NM;
+            m_ROUT_CD = itemForm.m_ROUT_CD;
+            textEdit_ITEM_CD.Text = itemForm.m_ITEM_CD;
+            textEdit_ITEM_NM.Text = itemForm.m_ITEM_NM;
 
             textEdit_ORDER_NORM.Focus();
 
@@ -592,11 +592,11 @@ namespace ELVEVAN
         {
             // The spec picker is filtered by the current item code, so an item should be picked
             // first.
-            SelectNormForm SelectNormForm = new SelectNormForm(textEdit_ITEM_CD.Text);
-            SelectNormForm.TopMost = true;
-            if (SelectNormForm.ShowDialog() != DialogResult.Yes) return;
+            SelectNormForm normForm = new SelectNormForm(textEdit_ITEM_CD.Text);
+            normForm.TopMost = true;
+            if (normForm.ShowDialog() != DialogResult.Yes) return;
 
-            textEdit_ORDER_NORM.Text = SelectNormForm.m_NORM;
+            textEdit_ORDER_NORM.Text = normForm.m_NORM;
 
             textEdit_ORDER_QTY.Focus();
 

@@ -119,12 +119,12 @@ namespace ELVEVAN
                 this.Cursor = Cursors.Arrow;
 
             }
-            catch (Exception sqlex)
+            catch (Exception ex)
             {
                 // The cursor must also be restored here, because an exception skips the reset in
                 // the try block.
                 this.Cursor = Cursors.Arrow;
-                XtraMessageBox.Show(sqlex.Message);
+                XtraMessageBox.Show(ex.Message);
             }
         }
         #endregion
