@@ -304,13 +304,13 @@ namespace ELVEVAN
                     // group; ToTable copies the rows so the inserted "all" row does not touch the
                     // shared table.
                     dv.RowFilter = "CATE_CD = 'C' and GRP_CD = 'C17'";
-                    DataTable custTable = dv.ToTable();
+                    DataTable areaTable = dv.ToTable();
 
-                    DataRow newRow3 = custTable.NewRow();
+                    DataRow newRow3 = areaTable.NewRow();
                     newRow3["NO_CD"] = "";
                     newRow3["NO_CD_NM"] = "전체지역";
-                    custTable.Rows.InsertAt(newRow3, 0);
-                    UtilClass.SetLookup(this.lookUpEdit_AREA_CD, custTable, "NO_CD", "NO_CD_NM", true, false, false);
+                    areaTable.Rows.InsertAt(newRow3, 0);
+                    UtilClass.SetLookup(this.lookUpEdit_AREA_CD, areaTable, "NO_CD", "NO_CD_NM", true, false, false);
                 }
                 catch(Exception ex)
                 {

@@ -168,16 +168,16 @@ namespace ELVEVAN
             #region 출력 버튼
             this.simpleButton_Print.Click += delegate
             {
-                System.Data.DataTable dsDetail = this.gridControl_Main.DataSource as System.Data.DataTable;
+                System.Data.DataTable detailTable = this.gridControl_Main.DataSource as System.Data.DataTable;
                 // Printing needs a loaded quote header. For an unsaved quote nothing happens and
                 // no message is shown.
                 if (m_ORDER_M != null && m_ORDER_M.Rows.Count > 0)
                 {
-                    if (dsDetail == null)
+                    if (detailTable == null)
                         return;
 
-                    InitialInputReport irpt = new InitialInputReport();
-                    irpt.SetData("견적서", m_ORDER_M.Rows[0], dsDetail);
+                    InitialInputReport report = new InitialInputReport();
+                    report.SetData("견적서", m_ORDER_M.Rows[0], detailTable);
                 }
             };
             #endregion
@@ -333,11 +333,9 @@ namespace ELVEVAN
             // VAT, so a user can enter a VAT exemption or an adjustment.
             this.textEdit_VAT_MY.EditValueChanged += delegate
             {
-                // This value is read from the supply field, not the quantity. The name q is
-                // reused, but it holds the supply amount.
-                int q = UtilClass.toInt(this.textEdit_CURR_MY.Text, 0);
+                int c = UtilClass.toInt(this.textEdit_CURR_MY.Text, 0);
                 int v = UtilClass.toInt(this.textEdit_VAT_MY.Text, 0);
-                this.textEdit_ORDER_MY.Text = (q + v).ToString("n0");
+                this.textEdit_ORDER_MY.Text = (c + v).ToString("n0");
             };
             #endregion
             #region button click

@@ -137,9 +137,9 @@ namespace ELVEVAN
                 string ORDER_NO = UtilClass.toStr(row["ORDER_NO"], "");
                 // Both the order number and its line sequence are passed, so the finish time
                 // applies to a single line of the order.
-                int otm = UtilClass.toInt(row["LN_SEQ"], 0);
+                int LN_SEQ = UtilClass.toInt(row["LN_SEQ"], 0);
 
-                SelectFinishForm interForm = new SelectFinishForm(ORDER_NO, otm);
+                SelectFinishForm interForm = new SelectFinishForm(ORDER_NO, LN_SEQ);
                 // The list is reloaded only when the dialog returns Yes, which means an expected
                 // finish time was saved.
                 if (interForm.ShowDialog() == DialogResult.Yes) {

@@ -150,10 +150,10 @@ namespace ELVEVAN
             textEdit_CURR_UNIT_MY.EditValueChanged += (sender, e) =>
             {
                 int qty = PublicLib.UtilClass.toInt(textEdit_ORDER_QTY.Text, 0);
-                int nComn = PublicLib.UtilClass.toInt(textEdit_CURR_UNIT_MY.Text, 0);
+                int unitPrice = PublicLib.UtilClass.toInt(textEdit_CURR_UNIT_MY.Text, 0);
                 // Quantity × unit price is int arithmetic, so a product above 2,147,483,647 wraps
                 // around instead of failing.
-                int nAmt = qty * nComn;
+                int nAmt = qty * unitPrice;
 
                 textEdit_CURR_MY.Text = nAmt.ToString("n0");
                 // VAT is 10% of the supply amount and the total is 110% of it, both cut down to a

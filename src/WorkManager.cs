@@ -235,12 +235,12 @@ namespace ELVEVAN
             if (dr == null)
                 return;
 
-            string ssOrderNNo = UtilClass.toStr(dr["ORDER_NO"], "");
+            string ssOrderNo = UtilClass.toStr(dr["ORDER_NO"], "");
 
             WorkManagerPopup form = new WorkManagerPopup();
             // initProc returns a non-empty message when the order cannot be loaded. In that case
             // the popup is never shown.
-            string ssMsg = form.initProc(ssOrderNNo);
+            string ssMsg = form.initProc(ssOrderNo);
             if (UtilClass.isNull(ssMsg) == false)
             {
                 DevExpress.XtraEditors.XtraMessageBox.Show(ssMsg);
@@ -258,7 +258,7 @@ namespace ELVEVAN
                 // not changed.
                 for (int i = 0; i < gridView_Main.RowCount; i++)
                 {
-                    if (UtilClass.isEqual(gridView_Main.GetDataRow(i)["ORDER_NO"], ssOrderNNo) == true)
+                    if (UtilClass.isEqual(gridView_Main.GetDataRow(i)["ORDER_NO"], ssOrderNo) == true)
                     {
                         gridView_Main.FocusedRowHandle = i;
                         break;

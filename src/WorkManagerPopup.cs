@@ -38,23 +38,23 @@ namespace ELVEVAN
             m_LN_SEQ = 0;
             // Each lookup gets its own DataView over the shared table, because one view holds only
             // one RowFilter. The shared table itself is never filtered.
-            DataView CODE1 = new DataView(ConstClass._DATA);
+            DataView outGbnCodes = new DataView(ConstClass._DATA);
             // Rows are selected by the CATE_CD and GRP_CD pair. A pair with no rows leaves that
             // lookup with an empty list.
-            CODE1.RowFilter = "CATE_CD = 'D' and GRP_CD = 'D01'";
-            UtilClass.SetLookup(lookUpEdit_OUT_GBN, CODE1, "NO_CD", "NO_CD_NM", true, false, false);
-            DataView CODE2 = new DataView(ConstClass._DATA);
-            CODE2.RowFilter = "CATE_CD = 'D' and GRP_CD = 'D02'";
-            UtilClass.SetLookup(lookUpEdit_OUT_CAR_NO, CODE2, "NO_CD", "NO_CD_NM", true, false, false);
-            DataView CODE3 = new DataView(ConstClass._DATA);
-            CODE3.RowFilter = "CATE_CD = 'L' and GRP_CD = 'L01'";
-            UtilClass.SetLookup(lookUpEdit_IN_USR_ID, CODE3, "NO_CD", "NO_CD_NM", true, false, false);
-            DataView CODE4 = new DataView(ConstClass._DATA);
-            CODE4.RowFilter = "CATE_CD = 'L' and GRP_CD = 'L02'";
-            UtilClass.SetLookup(lookUpEdit_WORK_USR_ID, CODE4, "NO_CD", "NO_CD_NM", true, false, false);
-            DataView CODE5 = new DataView(ConstClass._DATA);
-            CODE5.RowFilter = "CATE_CD = 'D' and GRP_CD = 'D04'";
-            UtilClass.SetLookup(lookUpEdit_OUT_USR_ID, CODE5, "NO_CD", "NO_CD_NM", true, false, false);
+            outGbnCodes.RowFilter = "CATE_CD = 'D' and GRP_CD = 'D01'";
+            UtilClass.SetLookup(lookUpEdit_OUT_GBN, outGbnCodes, "NO_CD", "NO_CD_NM", true, false, false);
+            DataView outCarCodes = new DataView(ConstClass._DATA);
+            outCarCodes.RowFilter = "CATE_CD = 'D' and GRP_CD = 'D02'";
+            UtilClass.SetLookup(lookUpEdit_OUT_CAR_NO, outCarCodes, "NO_CD", "NO_CD_NM", true, false, false);
+            DataView inUserCodes = new DataView(ConstClass._DATA);
+            inUserCodes.RowFilter = "CATE_CD = 'L' and GRP_CD = 'L01'";
+            UtilClass.SetLookup(lookUpEdit_IN_USR_ID, inUserCodes, "NO_CD", "NO_CD_NM", true, false, false);
+            DataView workUserCodes = new DataView(ConstClass._DATA);
+            workUserCodes.RowFilter = "CATE_CD = 'L' and GRP_CD = 'L02'";
+            UtilClass.SetLookup(lookUpEdit_WORK_USR_ID, workUserCodes, "NO_CD", "NO_CD_NM", true, false, false);
+            DataView outUserCodes = new DataView(ConstClass._DATA);
+            outUserCodes.RowFilter = "CATE_CD = 'D' and GRP_CD = 'D04'";
+            UtilClass.SetLookup(lookUpEdit_OUT_USR_ID, outUserCodes, "NO_CD", "NO_CD_NM", true, false, false);
 
             simpleButton_BACK.Click +=
                 delegate(object sender, EventArgs e)
