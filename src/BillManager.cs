@@ -168,9 +168,8 @@ namespace ELVEVAN
                 // other than a month end.
                 DateTime tmpDT = dateEdit_FDATE.DateTime.AddDays(1);
                 DateTime nextMonth = tmpDT.AddDays(1 - tmpDT.Day);
-                DateTime sDate2 = nextMonth;
                 DateTime fDate2 = nextMonth.AddMonths(1).AddDays(-1);
-                dateEdit_SDATE.DateTime = sDate2;
+                dateEdit_SDATE.DateTime = nextMonth;
                 dateEdit_FDATE.DateTime = fDate2;
 
                 searchProc();
@@ -929,7 +928,7 @@ namespace ELVEVAN
 
                 // All five mail settings must be present, and the port must be above zero, before
                 // anything is sent.
-                if (!UtilClass.isNull(m_EMAIL) && !UtilClass.isNull(m_USER_ID) && !UtilClass.isNull(m_USER_PWD) && !UtilClass.isNull(m_SERVER_ADDR) && UtilClass.toInt(m_SERVER_PORT, 0) > 0)
+                if (!UtilClass.isNull(m_EMAIL) && !UtilClass.isNull(m_USER_ID) && !UtilClass.isNull(m_USER_PWD) && !UtilClass.isNull(m_SERVER_ADDR) && m_SERVER_PORT > 0)
 				{
 					//정상 처리
 				}
@@ -1057,10 +1056,9 @@ namespace ELVEVAN
                 }
 
                 // 회사정보
-                object companyFaxNO   = ConstClass._GET_USER_INFO("FAX_NO");
                 // The sender number is the company fax number from the user info. Both it and the
                 // business number are required.
-                string fromFaxNO      = UtilClass.toStr(companyFaxNO, "");
+                string fromFaxNO      = UtilClass.toStr(ConstClass._GET_USER_INFO("FAX_NO"), "");
                 if (UtilClass.isNull(fromFaxNO) || UtilClass.isNull(this.m_BizNO))
                 {
                     throw new Exception("회사정보관리에서 팩스번호 및 사업자번호를 입력하신 후, 시스템을 재시작하시길 바랍니다.");
@@ -1125,8 +1123,7 @@ namespace ELVEVAN
                     report.setDataBinding(rptData, dateEdit_SDATE.Text + " ~ " + dateEdit_FDATE.Text);
 
                     {
-                        object toNm = adRow["CUST_NM"];
-                        string toName = UtilClass.toStr(toNm, "");
+                        string toName = UtilClass.toStr(adRow["CUST_NM"], "");
                         PublicLib.ResultClass faxResult = this.sendFax(popbillId, this.m_BizNO, report, fromFaxNO, faxNo, toName, hp, argRows[i]);
                         if (faxResult.isError)
                         {
@@ -1204,10 +1201,10 @@ namespace ELVEVAN
                 AegisImplicitMail.SmtpSocketClient Smtp = new AegisImplicitMail.SmtpSocketClient();
                 Smtp.Host = m_SERVER_ADDR;
                 Smtp.Port = m_SERVER_PORT;
-                Smtp.SslType = 0;
+                Smtp.SslType = AegisImplicitMail.SslMode.None;
                 Smtp.User = m_USER_ID;    //계정
                 Smtp.Password = m_USER_PWD;    //패스워드
-                Smtp.AuthenticationMode = 0;
+                Smtp.AuthenticationMode = AegisImplicitMail.AuthenticationType.Base64;
                 // MAIL_YN and SMS_YN are set in the completion callback, not after SendMail
                 // returns.
                 Smtp.SendCompleted += new System.Net.Mail.SendCompletedEventHandler(delegate(object sender, System.ComponentModel.AsyncCompletedEventArgs e)

@@ -263,8 +263,7 @@ namespace ELVEVAN
                     // box below.
                     if (result1.isError) throw new Exception(result1.ResultValue);
 
-                    DataTable dataTable1 = result1.TableData;
-                    UtilClass.SetLookup(this.lookUpEdit_ROUT_CD, dataTable1, "ROUT_CD", "ROUT_NM", true, true, false);
+                    UtilClass.SetLookup(this.lookUpEdit_ROUT_CD, result1.TableData, "ROUT_CD", "ROUT_NM", true, true, false);
                     #endregion
                 }
                 catch (Exception ex)

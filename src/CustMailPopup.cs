@@ -98,7 +98,7 @@ namespace ELVEVAN
 
                 if (m_FaxService != null)
                 {
-                    double point = m_FaxService.GetBalance(m_BizNO);
+                    m_FaxService.GetBalance(m_BizNO);
                 }
 
                 DataView fromMail = new DataView(ConstClass._DATA);
@@ -384,8 +384,7 @@ namespace ELVEVAN
                 //---------------------------------------------
                 // 우리 정보 얻어오기
                 //---------------------------------------------
-                object faxno = ConstClass._GET_USER_INFO("FAX_NO");
-                string fromFax = UtilClass.toStr(faxno, "");
+                string fromFax = UtilClass.toStr(ConstClass._GET_USER_INFO("FAX_NO"), "");
                 if (UtilClass.isNull(fromFax) || UtilClass.isNull(m_BizNO))
                 {
                     throw new Exception("회사정보관리에서 팩스번호 및 사업자번호를 입력하신 후, 시스템을 재시작하시길 바랍니다.");
@@ -502,8 +501,6 @@ namespace ELVEVAN
         //=============================================================================================================
         private bool sendMail(string email)
         {
-            ResultClass Result = new ResultClass();
-
             try
             {
                 MimeMailMessage mail = new MimeMailMessage();
@@ -564,8 +561,6 @@ namespace ELVEVAN
         //=============================================================================================================
         private bool sendFax(string userID, string bizNo, string fromFax, string toFax, string toName, string strTitle)
         {
-            ResultClass Result = new ResultClass();
-
             try
             {
                 string reqNum = "QUATALIA" + DateTime.Now.ToString("yyyyMMddHHmmssfff");

@@ -257,7 +257,7 @@ namespace ELVEVAN
             //톱 그리드이벤트
             gridView_Main.FocusedRowChanged += (sender, e) =>
             {
-                System.Data.DataRow rowData = gridView_Main.GetFocusedDataRow() as System.Data.DataRow;
+                System.Data.DataRow rowData = gridView_Main.GetFocusedDataRow();
                 if (rowData == null) return;
 
                 // "00" matches the line numbers generated when adding.
@@ -340,7 +340,7 @@ namespace ELVEVAN
 
             simpleButton_MOD.Click += (sender, e) =>
             {
-                DataRow rowData = gridView_Main.GetFocusedDataRow() as DataRow;
+                DataRow rowData = gridView_Main.GetFocusedDataRow();
 
                 if (rowData == null) return;
 
@@ -365,7 +365,7 @@ namespace ELVEVAN
 
             simpleButton_DEL.Click += (sender, e) =>
             {
-                DataRow rowData = gridView_Main.GetFocusedDataRow() as DataRow;
+                DataRow rowData = gridView_Main.GetFocusedDataRow();
                 if (rowData == null) return;
 
                 if (XtraMessageBox.Show("삭제하시겠습니까?", "삭제", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) return;
