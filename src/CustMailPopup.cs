@@ -312,7 +312,7 @@ namespace ELVEVAN
                     , MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No) return;
 
                 List<string> sendList = new List<string>();
-                int su = 0;
+                int sentCnt = 0;
                 int fail = 0;
                 int eRepeatCnt = 0;
                 int eEmptyCnt = 0;
@@ -326,7 +326,7 @@ namespace ELVEVAN
                             if (sendList.FirstOrDefault(x => x == strEMail) == null)
                             {
                                 sendList.Add(strEMail);
-                                if (sendMail(strEMail)) su++;
+                                if (sendMail(strEMail)) sentCnt++;
                                 else fail++;
                             }
                             else
@@ -344,7 +344,7 @@ namespace ELVEVAN
                 }
 
                 string strMsg = "메일 발송이 완료되었습니다.";
-                strMsg += "\n\n전송 완료: " + su.ToString();
+                strMsg += "\n\n전송 완료: " + sentCnt.ToString();
                 strMsg += "\n\n전송 실패: " + fail.ToString();
                 strMsg += "\n\n메일주소 중복: " + eRepeatCnt.ToString();
                 strMsg += "\n\n메일주소 없음: " + eEmptyCnt.ToString();
@@ -416,7 +416,7 @@ namespace ELVEVAN
                     , MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.No) return;
 
                 List<string> sendList = new List<string>();
-                int su = 0;
+                int sentCnt = 0;
                 int fail = 0;
                 int eRepeatCnt = 0;
                 int eEmptyCnt = 0;
@@ -430,7 +430,7 @@ namespace ELVEVAN
                             if (sendList.FirstOrDefault(x => x == strFaxNo) == null)
                             {
                                 sendList.Add(strFaxNo);
-                                if (sendFax(popbillId, m_BizNO, fromFax, strFaxNo, UtilClass.toStr(row["CUST_NM"], ""), textEdit_Subject.Text)) su++;
+                                if (sendFax(popbillId, m_BizNO, fromFax, strFaxNo, UtilClass.toStr(row["CUST_NM"], ""), textEdit_Subject.Text)) sentCnt++;
                                 else fail++;
                             }
                             else
@@ -448,7 +448,7 @@ namespace ELVEVAN
                 }
 
                 string strMsg = "팩스 발송이 완료되었습니다.";
-                strMsg += "\n\n전송 완료: " + su.ToString();
+                strMsg += "\n\n전송 완료: " + sentCnt.ToString();
                 strMsg += "\n\n전송 실패: " + fail.ToString();
                 strMsg += "\n\n팩스번호 중복: " + eRepeatCnt.ToString();
                 strMsg += "\n\n팩스번호 없음: " + eEmptyCnt.ToString();

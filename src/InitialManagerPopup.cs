@@ -797,18 +797,18 @@ namespace ELVEVAN
                 }
                 // The lines are reduced to the listed columns before they are sent. Any column
                 // added to the save procedure must also be added here and in updateProc.
-                DataTable atemp1 = UtilClass.GetDataTable(dt, true, new string[] { "LN_SEQ", "ROUT_CD", "ITEM_CD", "ORDER_NORM", "ORDER_UNIT_CD", "ORDER_QTY", "CURR_UNIT_MY", "CURR_MY", "VAT_MY", "ORDER_MY", "LN_RMK" });
+                DataTable lineTable = UtilClass.GetDataTable(dt, true, new string[] { "LN_SEQ", "ROUT_CD", "ITEM_CD", "ORDER_NORM", "ORDER_UNIT_CD", "ORDER_QTY", "CURR_UNIT_MY", "CURR_MY", "VAT_MY", "ORDER_MY", "LN_RMK" });
                 // An empty quote is rejected only on insert. An update may remove every line.
-                if (atemp1.Rows.Count < 1 && m_Type == "I")
+                if (lineTable.Rows.Count < 1 && m_Type == "I")
                 {
                     throw new Exception("작업내역이 없습니다. 작업명을 추가하세요.");
                 }
 
-                atemp1.TableName = "ADATA";
-                ResultData avalue = new ResultData();
-                avalue.TableData = atemp1;
+                lineTable.TableName = "ADATA";
+                ResultData lineData = new ResultData();
+                lineData.TableData = lineTable;
 
-                ResultData[] rsltlist = { avalue };
+                ResultData[] rsltlist = { lineData };
 
                 SerializedSqlParam[] inparam = new SerializedSqlParam[]
                 {
@@ -863,13 +863,13 @@ namespace ELVEVAN
                 }
 
                 System.Data.DataTable dt = this.gridControl_Main.DataSource as System.Data.DataTable;
-                DataTable atemp1 = UtilClass.GetDataTable(dt, true, new string[] { "LN_SEQ", "ROUT_CD", "ITEM_CD", "ORDER_NORM", "ORDER_UNIT_CD", "ORDER_QTY", "CURR_UNIT_MY", "CURR_MY", "VAT_MY", "ORDER_MY", "LN_RMK" });
+                DataTable lineTable = UtilClass.GetDataTable(dt, true, new string[] { "LN_SEQ", "ROUT_CD", "ITEM_CD", "ORDER_NORM", "ORDER_UNIT_CD", "ORDER_QTY", "CURR_UNIT_MY", "CURR_MY", "VAT_MY", "ORDER_MY", "LN_RMK" });
 
-                atemp1.TableName = "ADATA";
-                ResultData avalue = new ResultData();
-                avalue.TableData = atemp1;
+                lineTable.TableName = "ADATA";
+                ResultData lineData = new ResultData();
+                lineData.TableData = lineTable;
 
-                ResultData[] rsltlist = { avalue };
+                ResultData[] rsltlist = { lineData };
 
                 SerializedSqlParam[] inparam = new SerializedSqlParam[]
                 {

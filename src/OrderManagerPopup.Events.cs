@@ -444,19 +444,19 @@ namespace ELVEVAN
             {
                 m_Type = "M";
 
-                string var_OrderNO = "";
+                string orderNo = "";
 
                 // A changed order date needs a number from the new date's sequence, because
                 // GetMaxOrderno is keyed by ORDER_DT. Otherwise the existing number is kept.
                 if (m_Change_Date)
                 {
-                    var_OrderNO = getMaxOrderno();
+                    orderNo = getMaxOrderno();
                 }
                 else
-                    var_OrderNO = textEdit_ORDER_SEQ.Text;
+                    orderNo = textEdit_ORDER_SEQ.Text;
                 
 
-                if (XtraMessageBox.Show("[" + var_OrderNO + "] 번호 자료를 수정하시겠습니까?", "등록", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes) return;
+                if (XtraMessageBox.Show("[" + orderNo + "] 번호 자료를 수정하시겠습니까?", "등록", MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk) != DialogResult.Yes) return;
 
                 updateProc();
                 
@@ -465,9 +465,9 @@ namespace ELVEVAN
             //삭제
             simpleButton_DELETE.Click += (sender, e) =>
             {
-                string var_OrderNO = textEdit_ORDER_SEQ.Text;
+                string orderNo = textEdit_ORDER_SEQ.Text;
 
-                if (XtraMessageBox.Show("[" + var_OrderNO + "] 번호 자료를 삭제하시겠습니까?", "삭제", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) return;
+                if (XtraMessageBox.Show("[" + orderNo + "] 번호 자료를 삭제하시겠습니까?", "삭제", MessageBoxButtons.YesNo, MessageBoxIcon.Warning) != DialogResult.Yes) return;
 
                 deleteProc();
             };

@@ -72,30 +72,30 @@ namespace ELVEVAN
                     simpleButton_DELETE.Enabled = true;
                     simpleButton_UPDATE.Enabled = true;
 
-                    DataRow dt = rDt.DataList.Tables[0].Rows[0];
-                    m_ORDER_NO = PublicLib.UtilClass.toStr(dt["ORDER_NO"], "");
-                    dateEdit_ORDER_DATE.Text = PublicLib.UtilClass.toStr(dt["ORDER_DATE"], "");
+                    DataRow header = rDt.DataList.Tables[0].Rows[0];
+                    m_ORDER_NO = PublicLib.UtilClass.toStr(header["ORDER_NO"], "");
+                    dateEdit_ORDER_DATE.Text = PublicLib.UtilClass.toStr(header["ORDER_DATE"], "");
                     // Sequence is shown zero-padded to four digits, e.g. 7 becomes "0007".
-                    textEdit_ORDER_SEQ.Text = PublicLib.UtilClass.toInt(dt["ORDER_SEQ"], 0).ToString("0000");
-                    textEdit_CUST_NM.Text = PublicLib.UtilClass.toStr(dt["CUST_NM"], "");
-                    textEdit_CUST_CD.Text = PublicLib.UtilClass.toStr(dt["CUST_CD"], "");
-                    textEdit_FILE_NM.Text = PublicLib.UtilClass.toStr(dt["FILE_NM"], "");
-                    textEdit_PRINT_POS.Text = PublicLib.UtilClass.toStr(dt["PRINT_POS"], "");
-                    textEdit_OUT_POS.Text = PublicLib.UtilClass.toStr(dt["OUT_POS"], "");
-                    checkEdit_IN_FIN_YN.Checked = PublicLib.UtilClass.isEqual(dt["IN_FIN_YN"], "Y");
-                    checkEdit_OUT_YN.Checked = PublicLib.UtilClass.isEqual(dt["OUT_YN"], "Y");
-                    textEdit_IN_USR_NM.Text = PublicLib.UtilClass.toStr(dt["IN_USR_NM"], "");
-                    textEdit_OUT_DRV_NO.Text = PublicLib.UtilClass.toStr(dt["OUT_DRV_NO"], "");
-                    textEdit_OUT_USR_NM.Text = PublicLib.UtilClass.toStr(dt["OUT_USR_NM"], "");
-                    textEdit_TEL_NO.Text = PublicLib.UtilClass.toStr(dt["TEL_NO"], "");
-                    textEdit_OWNER_TEL_NO.Text = PublicLib.UtilClass.toStr(dt["OWNER_TEL_NO"], "");
-                    textEdit_MGR_TEL_NO.Text = PublicLib.UtilClass.toStr(dt["MGR_TEL_NO"], "");
-                    textEdit_INPUT_DATE.Text = PublicLib.UtilClass.toStr(dt["INPUT_DATE"], "");
-                    textEdit_INPUT_TIME.Text = PublicLib.UtilClass.toStr(dt["INPUT_TIME"], "");
-                    textEdit_IN_DATE.Text = PublicLib.UtilClass.toStr(dt["IN_DATE"], "");
-                    textEdit_IN_TIME.Text = PublicLib.UtilClass.toStr(dt["IN_TIME"], "");
-                    textEdit_OUT_DATE.Text = PublicLib.UtilClass.toStr(dt["OUT_DATE"], "");
-                    textEdit_OUT_TIME.Text = PublicLib.UtilClass.toStr(dt["OUT_TIME"], "");
+                    textEdit_ORDER_SEQ.Text = PublicLib.UtilClass.toInt(header["ORDER_SEQ"], 0).ToString("0000");
+                    textEdit_CUST_NM.Text = PublicLib.UtilClass.toStr(header["CUST_NM"], "");
+                    textEdit_CUST_CD.Text = PublicLib.UtilClass.toStr(header["CUST_CD"], "");
+                    textEdit_FILE_NM.Text = PublicLib.UtilClass.toStr(header["FILE_NM"], "");
+                    textEdit_PRINT_POS.Text = PublicLib.UtilClass.toStr(header["PRINT_POS"], "");
+                    textEdit_OUT_POS.Text = PublicLib.UtilClass.toStr(header["OUT_POS"], "");
+                    checkEdit_IN_FIN_YN.Checked = PublicLib.UtilClass.isEqual(header["IN_FIN_YN"], "Y");
+                    checkEdit_OUT_YN.Checked = PublicLib.UtilClass.isEqual(header["OUT_YN"], "Y");
+                    textEdit_IN_USR_NM.Text = PublicLib.UtilClass.toStr(header["IN_USR_NM"], "");
+                    textEdit_OUT_DRV_NO.Text = PublicLib.UtilClass.toStr(header["OUT_DRV_NO"], "");
+                    textEdit_OUT_USR_NM.Text = PublicLib.UtilClass.toStr(header["OUT_USR_NM"], "");
+                    textEdit_TEL_NO.Text = PublicLib.UtilClass.toStr(header["TEL_NO"], "");
+                    textEdit_OWNER_TEL_NO.Text = PublicLib.UtilClass.toStr(header["OWNER_TEL_NO"], "");
+                    textEdit_MGR_TEL_NO.Text = PublicLib.UtilClass.toStr(header["MGR_TEL_NO"], "");
+                    textEdit_INPUT_DATE.Text = PublicLib.UtilClass.toStr(header["INPUT_DATE"], "");
+                    textEdit_INPUT_TIME.Text = PublicLib.UtilClass.toStr(header["INPUT_TIME"], "");
+                    textEdit_IN_DATE.Text = PublicLib.UtilClass.toStr(header["IN_DATE"], "");
+                    textEdit_IN_TIME.Text = PublicLib.UtilClass.toStr(header["IN_TIME"], "");
+                    textEdit_OUT_DATE.Text = PublicLib.UtilClass.toStr(header["OUT_DATE"], "");
+                    textEdit_OUT_TIME.Text = PublicLib.UtilClass.toStr(header["OUT_TIME"], "");
                 }
 
                 // The line table is bound even when no header row came back, so a new order still

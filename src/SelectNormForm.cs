@@ -88,10 +88,10 @@ namespace ELVEVAN
             {
                 if (e.KeyChar == (char)13)
                 {
-                    DataRow dataRow_DTL = this.gridView_Main.GetFocusedDataRow();
-                    if (dataRow_DTL != null)
+                    DataRow dataRow = this.gridView_Main.GetFocusedDataRow();
+                    if (dataRow != null)
                     {
-                        this.m_NORM = UtilClass.toStr(dataRow_DTL["NORM"], "");
+                        this.m_NORM = UtilClass.toStr(dataRow["NORM"], "");
                         // Callers must test for DialogResult.Yes, not OK, before reading m_NORM.
                         // m_NORM is set only on these close paths.
                         this.DialogResult = DialogResult.Yes;
@@ -102,10 +102,10 @@ namespace ELVEVAN
 
             this.gridView_Main.DoubleClick += delegate(object sender, EventArgs e)
             {
-                DataRow dataRow_DTL = this.gridView_Main.GetFocusedDataRow();
-                if (dataRow_DTL != null)
+                DataRow dataRow = this.gridView_Main.GetFocusedDataRow();
+                if (dataRow != null)
                 {
-                    this.m_NORM = UtilClass.toStr(dataRow_DTL["NORM"], "");
+                    this.m_NORM = UtilClass.toStr(dataRow["NORM"], "");
                     this.DialogResult = DialogResult.Yes;
                     this.Close();
                 }
@@ -114,10 +114,10 @@ namespace ELVEVAN
 
             this.simpleButton_SELECT.Click += delegate(object sender, EventArgs e)
             {
-                DataRow dataRow_DTL = this.gridView_Main.GetFocusedDataRow();
-                if (dataRow_DTL != null)
+                DataRow dataRow = this.gridView_Main.GetFocusedDataRow();
+                if (dataRow != null)
                 {
-                    this.m_NORM = UtilClass.toStr(dataRow_DTL["NORM"], "");
+                    this.m_NORM = UtilClass.toStr(dataRow["NORM"], "");
                     this.DialogResult = DialogResult.Yes;
                     this.Close();
                 }

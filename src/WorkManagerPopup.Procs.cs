@@ -157,49 +157,49 @@ namespace ELVEVAN
                 // m_ORDER_NO keep their previous values.
                 if (resultData.DataList.Tables[0].Rows.Count > 0)
                 { 
-                    System.Data.DataRow rf = resultData.DataList.Tables[0].Rows[0];
+                    System.Data.DataRow header = resultData.DataList.Tables[0].Rows[0];
 
                     // m_ORDER_NO is taken from the server row rather than the argument. Every save
                     // and the report use it afterwards.
-                    m_ORDER_NO = UtilClass.toStr(rf["ORDER_NO"]);
-                    this.textEdit_ORDER_DATE.Text = UtilClass.toStr(rf["ORDER_DATE"]);
+                    m_ORDER_NO = UtilClass.toStr(header["ORDER_NO"]);
+                    this.textEdit_ORDER_DATE.Text = UtilClass.toStr(header["ORDER_DATE"]);
                     // ORDER_SEQ is shown zero-padded to four digits, so 7 becomes "0007". Values
                     // over 9999 keep all their digits.
-                    this.textEdit_ORDER_SEQ.Text = UtilClass.toInt(rf["ORDER_SEQ"]).ToString("0000");
-                    this.textEdit_CUST_NM.Text = UtilClass.toStr(rf["CUST_NM"]);
-                    this.textEdit_CUST_CD.Text = UtilClass.toStr(rf["CUST_CD"]);
-                    this.textEdit_FILE_NM.Text = UtilClass.toStr(rf["FILE_NM"]);
-                    this.textEdit_PRINT_POS.Text = UtilClass.toStr(rf["PRINT_POS"]);
-                    this.textEdit_OUT_POS.Text = UtilClass.toStr(rf["OUT_POS"]);
-                    this.textEdit_INPUT_DATE.Text = UtilClass.toStr(rf["INPUT_DATE"]);
-                    this.textEdit_TEL_NO.Text = UtilClass.toStr(rf["TEL_NO"]);
-                    this.textEdit_OWNER_TEL_NO.Text = UtilClass.toStr(rf["OWNER_TEL_NO"]);
-                    this.textEdit_MGR_TEL_NO.Text = UtilClass.toStr(rf["MGR_TEL_NO"]);
-                    this.textEdit_INPUT_TIME.Text = UtilClass.toStr(rf["INPUT_TIME"]);
+                    this.textEdit_ORDER_SEQ.Text = UtilClass.toInt(header["ORDER_SEQ"]).ToString("0000");
+                    this.textEdit_CUST_NM.Text = UtilClass.toStr(header["CUST_NM"]);
+                    this.textEdit_CUST_CD.Text = UtilClass.toStr(header["CUST_CD"]);
+                    this.textEdit_FILE_NM.Text = UtilClass.toStr(header["FILE_NM"]);
+                    this.textEdit_PRINT_POS.Text = UtilClass.toStr(header["PRINT_POS"]);
+                    this.textEdit_OUT_POS.Text = UtilClass.toStr(header["OUT_POS"]);
+                    this.textEdit_INPUT_DATE.Text = UtilClass.toStr(header["INPUT_DATE"]);
+                    this.textEdit_TEL_NO.Text = UtilClass.toStr(header["TEL_NO"]);
+                    this.textEdit_OWNER_TEL_NO.Text = UtilClass.toStr(header["OWNER_TEL_NO"]);
+                    this.textEdit_MGR_TEL_NO.Text = UtilClass.toStr(header["MGR_TEL_NO"]);
+                    this.textEdit_INPUT_TIME.Text = UtilClass.toStr(header["INPUT_TIME"]);
 
                     //입고 정보
-                    this.checkEdit_IN_ING_YN.Checked = UtilClass.isEqual(rf["IN_ING_YN"], "Y");
-                    this.checkEdit_IN_FIN_YN.Checked = UtilClass.isEqual(rf["IN_FIN_YN"], "Y");
+                    this.checkEdit_IN_ING_YN.Checked = UtilClass.isEqual(header["IN_ING_YN"], "Y");
+                    this.checkEdit_IN_FIN_YN.Checked = UtilClass.isEqual(header["IN_FIN_YN"], "Y");
                     // A null receiving user falls back to code "01" so the lookup always has a
                     // selection to save back.
-                    if (UtilClass.isNull(rf["IN_USR_ID"]))
+                    if (UtilClass.isNull(header["IN_USR_ID"]))
                     { //데이터가 NULL일경우
                         this.lookUpEdit_IN_USR_ID.EditValue = "01";
                     } else
                     {
-                        this.lookUpEdit_IN_USR_ID.EditValue = UtilClass.toStr(rf["IN_USR_ID"]);
+                        this.lookUpEdit_IN_USR_ID.EditValue = UtilClass.toStr(header["IN_USR_ID"]);
                     }
-                    this.textEdit_IN_DATE.Text = UtilClass.toStr(rf["IN_DATE"]);
-                    this.textEdit_IN_TIME.Text = UtilClass.toStr(rf["IN_TIME"]);
+                    this.textEdit_IN_DATE.Text = UtilClass.toStr(header["IN_DATE"]);
+                    this.textEdit_IN_TIME.Text = UtilClass.toStr(header["IN_TIME"]);
 
                     //출고정보
-                    this.checkEdit_OUT_YN.Checked    = UtilClass.isEqual(rf["OUT_YN"]   , "Y");
+                    this.checkEdit_OUT_YN.Checked    = UtilClass.isEqual(header["OUT_YN"]   , "Y");
                     
                     // Shipping type, vehicle and shipping user each fall back to code "01" when
                     // the column is null.
-                    if (!UtilClass.isNull(rf["OUT_GBN"]))
+                    if (!UtilClass.isNull(header["OUT_GBN"]))
                     {
-                        this.lookUpEdit_OUT_GBN.EditValue = UtilClass.toStr(rf["OUT_GBN"]);
+                        this.lookUpEdit_OUT_GBN.EditValue = UtilClass.toStr(header["OUT_GBN"]);
                     }
                     else
                     {
@@ -207,9 +207,9 @@ namespace ELVEVAN
                     }
 
 
-                    if (!UtilClass.isNull(rf["OUT_CAR_NO"]))
+                    if (!UtilClass.isNull(header["OUT_CAR_NO"]))
                     {
-                        this.lookUpEdit_OUT_CAR_NO.EditValue = UtilClass.toStr(rf["OUT_CAR_NO"]);
+                        this.lookUpEdit_OUT_CAR_NO.EditValue = UtilClass.toStr(header["OUT_CAR_NO"]);
                     }
                     else
                     {
@@ -217,19 +217,19 @@ namespace ELVEVAN
                     }
 
 
-                    if (UtilClass.isNull(rf["OUT_USR_ID"]))
+                    if (UtilClass.isNull(header["OUT_USR_ID"]))
                     { //데이터가 NULL일경우
                         this.lookUpEdit_OUT_USR_ID.EditValue = "01";
                     }
                     else
                     {
-                        this.lookUpEdit_OUT_USR_ID.EditValue = UtilClass.toStr(rf["OUT_USR_ID"]);
+                        this.lookUpEdit_OUT_USR_ID.EditValue = UtilClass.toStr(header["OUT_USR_ID"]);
                     }
-                    this.textEdit_OUT_DRV_NO.Text = UtilClass.toStr(rf["OUT_DRV_NO"]);
-                    this.textEdit_OUT_TEL_NO.Text = UtilClass.toStr(rf["OUT_TEL_NO"]);
-                    this.textEdit_OUT_GISA.Text = UtilClass.toStr(rf["OUT_GISA"]);
-                    this.textEdit_OUT_DATE.Text = UtilClass.toStr(rf["OUT_DATE"]);
-                    this.textEdit_OUT_TIME.Text = UtilClass.toStr(rf["OUT_TIME"]);
+                    this.textEdit_OUT_DRV_NO.Text = UtilClass.toStr(header["OUT_DRV_NO"]);
+                    this.textEdit_OUT_TEL_NO.Text = UtilClass.toStr(header["OUT_TEL_NO"]);
+                    this.textEdit_OUT_GISA.Text = UtilClass.toStr(header["OUT_GISA"]);
+                    this.textEdit_OUT_DATE.Text = UtilClass.toStr(header["OUT_DATE"]);
+                    this.textEdit_OUT_TIME.Text = UtilClass.toStr(header["OUT_TIME"]);
 
                 }
 
