@@ -1201,7 +1201,7 @@ namespace ELVEVAN
                 AegisImplicitMail.SmtpSocketClient Smtp = new AegisImplicitMail.SmtpSocketClient();
                 Smtp.Host = m_SERVER_ADDR;
                 Smtp.Port = m_SERVER_PORT;
-                Smtp.SslType = AegisImplicitMail.SslMode.None;
+                Smtp.SslType = AegisImplicitMail.SslMode.Tls;
                 Smtp.User = m_USER_ID;    //계정
                 Smtp.Password = m_USER_PWD;    //패스워드
                 Smtp.AuthenticationMode = AegisImplicitMail.AuthenticationType.Base64;

@@ -530,7 +530,7 @@ namespace ELVEVAN
 
                 ssc.Host = m_SERVER_ADDR;
                 ssc.Port = m_SERVER_PORT;
-                ssc.SslType = SslMode.None;
+                ssc.SslType = SslMode.Tls;
                 ssc.User = m_USER_ID;
                 ssc.Password = m_USER_PWD;
                 ssc.AuthenticationMode = AuthenticationType.Base64;

@@ -5,7 +5,9 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Net.Security;
 using System.Net.Sockets;
+using System.Security.Cryptography.X509Certificates;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -23,15 +25,20 @@ namespace Tests
         static readonly DateTime ThisMonth = DateTime.Today.AddDays(1 - DateTime.Today.Day);
         static readonly DateTime LastMonth = ThisMonth.AddMonths(-1);
 
-        /// <summary>The tests' own SMTP server on 127.0.0.1: answers the dialogue and keeps each message (envelope and data).</summary>
+        /// <summary>
+        /// The tests' own SMTP server on 127.0.0.1: offers STARTTLS (with smtp-localhost.pfx, which the tests alone trust)
+        /// and AUTH LOGIN, answers the dialogue and keeps each message (commands, login and data).
+        /// </summary>
         sealed class SmtpListener : IDisposable
         {
+            static readonly X509Certificate2 Certificate = new X509Certificate2(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "smtp-localhost.pfx"), "");
             readonly TcpListener listener = new TcpListener(IPAddress.Loopback, 0);
             public readonly List<string> Messages = new List<string>();
             public int Port { get { return ((IPEndPoint)listener.LocalEndpoint).Port; } }
 
             public SmtpListener()
             {
+                ServicePointManager.ServerCertificateValidationCallback = (s, cert, chain, errors) => cert != null && cert.GetCertHashString() == Certificate.GetCertHashString();
                 listener.Start();
                 new Thread(Run) { IsBackground = true }.Start();
             }
@@ -52,6 +59,25 @@ namespace Tests
                                 string cmd = line.Length < 4 ? line : line.Substring(0, 4).ToUpperInvariant();
                                 if (cmd == "QUIT") { w.WriteLine("221 bye"); break; }
                                 text.AppendLine(line);
+                                if (cmd == "EHLO") { w.WriteLine("250-localhost"); w.WriteLine("250-STARTTLS"); w.WriteLine("250 AUTH LOGIN"); continue; }
+                                if (cmd == "STAR")
+                                {
+                                    w.WriteLine("220 ready");
+                                    var tls = new SslStream(client.GetStream());
+                                    tls.AuthenticateAsServer(Certificate);
+                                    r = new StreamReader(tls);
+                                    w = new StreamWriter(tls) { AutoFlush = true, NewLine = "\r\n" };
+                                    continue;
+                                }
+                                if (cmd == "AUTH")
+                                {
+                                    w.WriteLine("334 VXNlcm5hbWU6");
+                                    text.AppendLine(r.ReadLine());
+                                    w.WriteLine("334 UGFzc3dvcmQ6");
+                                    text.AppendLine(r.ReadLine());
+                                    w.WriteLine("235 ok");
+                                    continue;
+                                }
                                 if (cmd != "DATA") { w.WriteLine("250 ok"); continue; }
                                 w.WriteLine("354 go");
                                 while ((line = r.ReadLine()) != null && line != ".") text.AppendLine(line);
@@ -64,7 +90,11 @@ namespace Tests
                 catch (Exception) { }
             }
 
-            public void Dispose() { listener.Stop(); }
+            public void Dispose()
+            {
+                listener.Stop();
+                ServicePointManager.ServerCertificateValidationCallback = null;
+            }
         }
 
         /// <summary>Runs act on the form's thread once ready (the form's Shown has run).</summary>
@@ -248,6 +278,8 @@ namespace Tests
                 Assert.StartsWith("메일이 누락된 업체정보가 1 건", texts[0]);
                 Assert.Equal("메일 발송 완료.", texts[1]);
                 Assert.Equal(2, smtp.Messages.Count);
+                // The login is sent only after STARTTLS, inside the encrypted connection.
+                Assert.All(smtp.Messages, m => Assert.InRange(m.IndexOf("STARTTLS"), 0, m.IndexOf("AUTH LOGIN")));
                 Assert.Contains("RCPT TO:<daehan@example.test>", smtp.Messages[0]);
                 Assert.Contains("RCPT TO:<hangyeol@example.test>", smtp.Messages[1]);
                 Assert.All(smtp.Messages, m => Assert.Contains("application/pdf", m));
@@ -365,6 +397,7 @@ namespace Tests
                 Assert.Equal("6 건의 메일을 발송하시겠습니까? (담당자 이메일 주소가 없는 경우 전송되지 않습니다)", texts[0]);
                 Assert.Equal("메일 발송이 완료되었습니다.\n\n전송 완료: 3\n\n전송 실패: 0\n\n메일주소 중복: 1\n\n메일주소 없음: 2", texts[1]);
                 Assert.Equal(3, smtp.Messages.Count);
+                Assert.All(smtp.Messages, m => Assert.InRange(m.IndexOf("STARTTLS"), 0, m.IndexOf("AUTH LOGIN")));
                 Assert.All(smtp.Messages, m => Assert.Contains("Subject: Notice", m));
                 Assert.All(smtp.Messages, m => Assert.Contains("notice.pdf", m));
                 Assert.All(smtp.Messages, m => Assert.Contains("hello", m.Substring(m.IndexOf("text/html"))));
