@@ -102,10 +102,12 @@ namespace ELVEVAN
                     ClientClass.CreateSqlParameter("COMP_CD", SqlDbType.NVarChar, ConstClass._COMP_CD),
                     // 로컬전송및 개별사용 DATA
                     ClientClass.CreateSqlParameter("SEARCH", SqlDbType.NVarChar, textEdit_SEARCH.Text),
+                    ClientClass.CreateSqlParameter("SDATE", SqlDbType.NVarChar, dateEdit_SDATE.DateTime.ToString("yyyy-MM-dd")),
+                    ClientClass.CreateSqlParameter("FDATE", SqlDbType.NVarChar, dateEdit_FDATE.DateTime.ToString("yyyy-MM-dd")),
                 };
 
-                // Only the company code and the search text are sent. An empty search box sends an
-                // empty string.
+                // The company code, the search text and the sales-date range are sent. An empty search
+                // box sends an empty string.
                 var result = ClientClass.GetData("GetCustAccountList", pSpecList);
                 // A server-side error becomes an exception so that it takes the same path as any
                 // other failure: cursor reset and message box.

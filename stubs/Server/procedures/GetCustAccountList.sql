@@ -1,6 +1,6 @@
--- Stands in for the program's procedure server: 거래처별 매출/수금 집계 (이번 달 1일부터 오늘까지).
--- ORDER_QTY 이월잔액 (1일 전까지), CURR_MY 매출, VAT_MY 수금, ORDER_MY 잔액. 이월잔액 = 앞선 해의 마지막 연말잔액 + 그 뒤 거래.
-WITH P AS (SELECT date('now','localtime','start of month') AS SD, date('now','localtime') AS FD),
+-- Stands in for the program's procedure server: 거래처별 매출/수금 집계 (매출일자 @SDATE부터 @FDATE까지).
+-- ORDER_QTY 이월잔액 (@SDATE 전까지), CURR_MY 매출, VAT_MY 수금, ORDER_MY 잔액. 이월잔액 = 앞선 해의 마지막 연말잔액 + 그 뒤 거래.
+WITH P AS (SELECT @SDATE AS SD, @FDATE AS FD),
 C AS (SELECT c.COMP_CD, c.CUST_CD, c.CUST_NM,
              (SELECT MAX(b.YY) FROM CUST_BALANCE b WHERE b.COMP_CD = c.COMP_CD AND b.CUST_CD = c.CUST_CD AND b.YY < substr(P.SD, 1, 4)) AS YY
         FROM CUSTOMER c, P
