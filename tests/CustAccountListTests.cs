@@ -48,13 +48,14 @@ namespace Tests
                 // The sales-date range bounds the sums: last month ends on this month's carried balance.
                 long carried = Convert.ToInt64(row["ORDER_QTY"]);
                 DateTime lastMonth = DateTime.Today.AddDays(1 - DateTime.Today.Day).AddMonths(-1);
+                DateTime lastMonthEnd = lastMonth.AddMonths(1).AddDays(-1);
                 screen.Get<DateEdit>("dateEdit_SDATE").DateTime = lastMonth;
-                screen.Get<DateEdit>("dateEdit_FDATE").DateTime = lastMonth.AddMonths(1).AddDays(-1);
+                screen.Get<DateEdit>("dateEdit_FDATE").DateTime = lastMonthEnd;
                 app.Command("조회");
                 row = Rows(screen).Rows[0];
                 Assert.Equal(carried, Convert.ToInt64(row["ORDER_MY"]));
                 Assert.Equal(Convert.ToInt64(app.Query("SELECT IFNULL(SUM(COL_MY), 0) FROM COLLECTION WHERE CUST_CD = 'C001' AND COL_DATE BETWEEN '"
-                    + lastMonth.ToString("yyyy-MM-dd") + "' AND '" + lastMonth.AddMonths(1).AddDays(-1).ToString("yyyy-MM-dd") + "'").Rows[0][0]), Convert.ToInt64(row["VAT_MY"]));
+                    + lastMonth.ToString("yyyy-MM-dd") + "' AND '" + lastMonthEnd.ToString("yyyy-MM-dd") + "'").Rows[0][0]), Convert.ToInt64(row["VAT_MY"]));
             }
         }
 
